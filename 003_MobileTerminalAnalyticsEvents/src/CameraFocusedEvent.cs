@@ -1,0 +1,10 @@
+namespace MobileTerminal.Analytics.Events
+{
+    /// <summary>
+    /// Carries no parameters, so Parameters stays null for this event.
+    /// </summary>
+    public class CameraFocusedEvent : Event
+    {
+        public override string Key { get; } = EventKeys.CameraFocused;
+    }
+}
