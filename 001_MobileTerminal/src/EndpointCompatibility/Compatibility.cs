@@ -15,8 +15,8 @@ namespace MobileTerminal.EndpointCompatibility
         }
 
         /// <summary>
-        /// Returns Success only when both statuses succeed, IncompatibleVersion if either reports
-        /// it, and Undetermined otherwise.
+        /// Returns Succeeded only when both statuses succeed, NotCompatible if either reports
+        /// it, and Failed otherwise.
         /// </summary>
         public static async Task<Result> IsServerCompatible(IServerAvailabilityService serverAvailabilityService, Action<CompatibilityLogLevel, string> simpleLogger)
         {
@@ -30,30 +30,30 @@ namespace MobileTerminal.EndpointCompatibility
             simpleLogger(CompatibilityLogLevel.Info, $"SQTS Server version:  {sqtsInitializationResult.Version}");
 
             // Versions are logged before this check, so they appear whatever the outcome.
-            if (sqtsInitializationResult.Result == Result.Success &&
-                sqtaInitializationResult.Result == Result.Success)
+            if (sqtsInitializationResult.Result == Result.Succeeded &&
+                sqtaInitializationResult.Result == Result.Succeeded)
             {
-                return Result.Success;
+                return Result.Succeeded;
             }
 
             // Both services are checked so each incompatible one gets its own warning.
             var isError = false;
 
-            if (sqtsInitializationResult.Result == Result.IncompatibleVersion)
+            if (sqtsInitializationResult.Result == Result.NotCompatible)
             {
                 simpleLogger(CompatibilityLogLevel.Warn, "SQTS server version is not compatible");
                 isError = true;
             }
 
-            if (sqtaInitializationResult.Result == Result.IncompatibleVersion)
+            if (sqtaInitializationResult.Result == Result.NotCompatible)
             {
                 simpleLogger(CompatibilityLogLevel.Warn, "SQTA server version is not compatible");
                 isError = true;
             }
 
-            // Any non-success status other than IncompatibleVersion, such as a failed call, ends
-            // as Undetermined.
-            return isError ? Result.IncompatibleVersion : Result.Undetermined;
+            // Any non-success status other than NotCompatible, such as a failed call, ends
+            // as Failed.
+            return isError ? Result.NotCompatible : Result.Failed;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace MobileTerminal.SharedLocalization
             {
                 case JobColor.Unknown:
                     return MobileTerminalResources.finishing_options_color_unknown;
-                case JobColor.BW:
+                case JobColor.BlackAndWhite:
                     return MobileTerminalResources.finishing_options_color_black_white;
                 case JobColor.Color:
                     return MobileTerminalResources.finishing_options_color_color;
@@ -129,9 +129,9 @@ namespace MobileTerminal.SharedLocalization
                     return MobileTerminalResources.finishing_options_binding_left;
                 case Binding.Right:
                     return MobileTerminalResources.finishing_options_binding_right;
-                case Binding.LongEdge:
+                case Binding.Longedge:
                     return MobileTerminalResources.finishing_options_binding_long_edge;
-                case Binding.ShortEdge:
+                case Binding.Shortedge:
                     return MobileTerminalResources.finishing_options_binding_short_edge;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(binding), binding, null);

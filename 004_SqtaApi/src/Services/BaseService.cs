@@ -64,13 +64,13 @@ namespace SqtaApi.Services
         protected SqtaResponse<T> ValidateRestResponse<T>(RestResponse<T> restResponse, params HttpStatusCode[] acceptableStatusCodes)
         {
             // Unacceptable codes drop the body; 404 maps to NotFound, a session-expired transport
-            // result to Expired, anything else to Failed.
+            // result to SessionExpired, anything else to Failed.
             if (restResponse.HttpStatusCode != 0 && !acceptableStatusCodes.Contains(restResponse.HttpStatusCode))
             {
                 return new SqtaResponse<T>()
                 {
                     Result = ResultMapping.ContainsKey(restResponse.HttpStatusCode) ? ResultMapping[restResponse.HttpStatusCode] :
-                        restResponse.Result == Result.SessionExpired ? Result.Expired : Result.Failed
+                        restResponse.Result == Result.SessionExpired ? Result.SessionExpired : Result.Failed
                 };
             }
 

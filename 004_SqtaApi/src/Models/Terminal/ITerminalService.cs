@@ -1,5 +1,3 @@
-using SqtaApi.Authentication;
-using SqtaApi.Cache;
 using SqtaApi.Services;
 using System.Net.Http;
 using System.Threading.Tasks;

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using SqtaApi.Services;
-using SqtaApi.Cache;
 using SqtaApi.Client;
 using System;
 using System.Threading.Tasks;
