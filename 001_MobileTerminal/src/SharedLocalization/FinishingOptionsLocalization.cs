@@ -14,7 +14,7 @@ namespace MobileTerminal.SharedLocalization
         /// Adding a member to JobColor without a case here makes this throw
         /// ArgumentOutOfRangeException at display time.
         /// </summary>
-        public static string GetJobColorString(JobColor jobColor)
+        public static string GetJobColorString(this JobColor jobColor)
         {
             switch (jobColor)
             {
@@ -34,7 +34,7 @@ namespace MobileTerminal.SharedLocalization
         /// <summary>
         /// Unknown has its own text, so only values outside the listed members throw.
         /// </summary>
-        public static string GetJobSideString(JobSide jobSide)
+        public static string GetJobSideString(this JobSide jobSide)
         {
             switch (jobSide)
             {
@@ -53,7 +53,7 @@ namespace MobileTerminal.SharedLocalization
         /// LeftTwo, TopTwo and RightTwo each map to their own resource string; a new Stapling
         /// member needs a case here.
         /// </summary>
-        public static string GetStaplingString(Stapling stapling)
+        public static string GetStaplingString(this Stapling stapling)
         {
             switch (stapling)
             {
@@ -80,7 +80,7 @@ namespace MobileTerminal.SharedLocalization
         /// Punching has eleven cases; any member added to the enum must be mapped here, or display
         /// throws.
         /// </summary>
-        public static string GetPunchingString(Punching punching)
+        public static string GetPunchingString(this Punching punching)
         {
             switch (punching)
             {
@@ -115,7 +115,7 @@ namespace MobileTerminal.SharedLocalization
         /// LongEdge and ShortEdge sit beside Top, Left and Right as separate values with their own
         /// strings.
         /// </summary>
-        public static string GetBindingString(Binding binding)
+        public static string GetBindingString(this Binding binding)
         {
             switch (binding)
             {
@@ -141,7 +141,7 @@ namespace MobileTerminal.SharedLocalization
         /// <summary>
         /// HalfFold and HalfFoldMulti are distinct values with distinct texts.
         /// </summary>
-        public static string GetFoldingString(Folding folding)
+        public static string GetFoldingString(this Folding folding)
         {
             switch (folding)
             {

@@ -70,25 +70,25 @@ namespace Mobile.Terminal.Android.Activities
             mAnalytics = mContainer.Resolve<IAnalytics>();
 
             SetContentView(Resource.Layout.activity_finishing_options);
-            this.HandleStatusBar();
+            Utility.HandleStatusBar(this);
             SetSupportActionBar(FindViewById<Toolbar>(Resource.Id.toolbar));
 
             Bundle extras = Intent.Extras;
-            if (!extras.ContainsKey(Utility.JOB_ITEM_ARGUMENT_KEY_ID))
+            if (!extras.ContainsKey(Constants.JOB_ITEM_ARGUMENT_KEY_ID))
             {
                 logger.Error("Job id argument was not sent");
                 Finish();
                 return;
             }
 
-            mJobId = extras.GetLong(Utility.JOB_ITEM_ARGUMENT_KEY_ID);
+            mJobId = extras.GetLong(Constants.JOB_ITEM_ARGUMENT_KEY_ID);
             mLoadingLayout = FindViewById(Resource.Id.loadLayout);
 
             mScrollView = FindViewById<ScrollView>(Resource.Id.scroll_view);
 
             SupportActionBar.SetDisplayHomeAsUpEnabled(true);
             SupportActionBar.SetDisplayShowHomeEnabled(true);
-            string title = extras.GetString(Utility.JOB_ITEM_ARGUMENT_KEY_TITLE, "");
+            string title = extras.GetString(Constants.JOB_ITEM_ARGUMENT_KEY_TITLE, "");
             SupportActionBar.Title = title;
 
             // Job detail and finishing options load off the UI thread. ShowJobInfo moves the
@@ -126,7 +126,7 @@ namespace Mobile.Terminal.Android.Activities
                 .Show();
 
                 var result = await mJobService.CreateNewPrintTransaction(new[] { mJobId });
-                if (result != Result.Ok)
+                if (result != Result.Succeeded)
                 {
                     logger.Error($"Error while printing jobs: {mJobId}");
                     ShowErrorDialog(result);
@@ -142,8 +142,8 @@ namespace Mobile.Terminal.Android.Activities
         {
             // Local broadcast, so only receivers registered in this app process see that the job
             // was printed.
-            var intent = new Intent(ProtocolConstants.INTENT_BROADCAST_PRINTED);
-            intent.PutExtra(ProtocolConstants.ARGUMENT_BROADCAST_PRINTED, jobId);
+            var intent = new Intent(Constants.INTENT_BROADCAST_PRINTED);
+            intent.PutExtra(Constants.ARGUMENT_BROADCAST_PRINTED, jobId);
             LocalBroadcastManager.GetInstance(this).SendBroadcast(intent);
         }
 
@@ -162,15 +162,15 @@ namespace Mobile.Terminal.Android.Activities
                 return;
             }
 
-            if (data == null || !data.HasExtra(ProtocolConstants.BILLING_CODE_RESULT_ID))
+            if (data == null || !data.HasExtra(Constants.BILLING_CODE_RESULT_ID))
             {
                 return;
             }
 
-            string description = data.GetStringExtra(ProtocolConstants.BILLING_CODE_RESULT_DESCRIPTION);
+            string description = data.GetStringExtra(Constants.BILLING_CODE_RESULT_DESCRIPTION);
             // The id extra is known to exist at this point, so the -1 default is only a formality
             // for the typed getter.
-            long id = data.GetLongExtra(ProtocolConstants.BILLING_CODE_RESULT_ID, -1);
+            long id = data.GetLongExtra(Constants.BILLING_CODE_RESULT_ID, -1);
             // A null description shows the "no billing code" text, matching the text SetUpLayout
             // uses when the job has none.
             FindViewById<ViewGroup>(Resource.Id.billing_code).FindViewById<TextView>(Resource.Id.item_description).Text = description ?? GetString(Resource.String.no_billing_code);
@@ -179,7 +179,7 @@ namespace Mobile.Terminal.Android.Activities
 
             var result = await mContainer.Resolve<IBillingCodesService>().SetBillingCodeForJob(mJobId, id, description);
 
-            if (result != Result.Ok)
+            if (result != Result.Succeeded)
             {
                 logger.Error("Billing code could not be set");
                 ShowErrorDialog(result);
@@ -340,17 +340,17 @@ namespace Mobile.Terminal.Android.Activities
             var buttonColor = color.FindViewById<Button>(Resource.Id.button_left);
             var buttonBlackWhite = color.FindViewById<Button>(Resource.Id.button_right);
 
-            buttonColor.Text = JobColor.Colorful.GetJobColorString();
+            buttonColor.Text = JobColor.Color.GetJobColorString();
             buttonColor.Click += async (sender, args) =>
             {
-                await ApplyColorFinishingOption(color, JobColor.Colorful, description);
-                mAnalytics.LogEvent(new ColorChangedEvent(JobColor.Colorful.ToString()));
+                await ApplyColorFinishingOption(color, JobColor.Color, description);
+                mAnalytics.LogEvent(new ColorChangedEvent(JobColor.Color.ToString()));
             };
-            buttonBlackWhite.Text = JobColor.Grayscale.GetJobColorString();
+            buttonBlackWhite.Text = JobColor.BlackAndWhite.GetJobColorString();
             buttonBlackWhite.Click += async (sender, args) =>
             {
-                await ApplyColorFinishingOption(color, JobColor.Grayscale, description);
-                mAnalytics.LogEvent(new ColorChangedEvent(JobColor.Grayscale.ToString()));
+                await ApplyColorFinishingOption(color, JobColor.BlackAndWhite, description);
+                mAnalytics.LogEvent(new ColorChangedEvent(JobColor.BlackAndWhite.ToString()));
             };
 
             description.Text = mJob.FinishingOptions.Color.GetJobColorString();
@@ -362,8 +362,8 @@ namespace Mobile.Terminal.Android.Activities
             {
                 // The highlighted button is read from the model on every toggle, so it always
                 // matches the last color that was applied.
-                buttonColor.Activated = JobColor.Colorful == mJob.FinishingOptions.Color;
-                buttonBlackWhite.Activated = JobColor.Grayscale == mJob.FinishingOptions.Color;
+                buttonColor.Activated = JobColor.Color == mJob.FinishingOptions.Color;
+                buttonBlackWhite.Activated = JobColor.BlackAndWhite == mJob.FinishingOptions.Color;
             };
         }
 
@@ -448,18 +448,18 @@ namespace Mobile.Terminal.Android.Activities
             var buttonSimplex = sides.FindViewById<Button>(Resource.Id.button_left);
             var buttonDuplex = sides.FindViewById<Button>(Resource.Id.button_right);
 
-            buttonSimplex.Text = JobSide.OneSided.GetJobSideString();
+            buttonSimplex.Text = JobSide.Simplex.GetJobSideString();
             buttonSimplex.Click += async (sender, args) =>
             {
-                await ApplySideFinishingOption(sides, JobSide.OneSided, description);
-                mAnalytics.LogEvent(new SideChangedEvent(JobSide.OneSided.ToString()));
+                await ApplySideFinishingOption(sides, JobSide.Simplex, description);
+                mAnalytics.LogEvent(new SideChangedEvent(JobSide.Simplex.ToString()));
             };
 
-            buttonDuplex.Text = JobSide.TwoSided.GetJobSideString();
+            buttonDuplex.Text = JobSide.Duplex.GetJobSideString();
             buttonDuplex.Click += async (sender, args) =>
             {
-                await ApplySideFinishingOption(sides, JobSide.TwoSided, description);
-                mAnalytics.LogEvent(new SideChangedEvent(JobSide.TwoSided.ToString()));
+                await ApplySideFinishingOption(sides, JobSide.Duplex, description);
+                mAnalytics.LogEvent(new SideChangedEvent(JobSide.Duplex.ToString()));
             };
 
             description.Text = mJob.FinishingOptions.Side.GetJobSideString();
@@ -467,8 +467,8 @@ namespace Mobile.Terminal.Android.Activities
 
             sides.Click += (sender, args) =>
             {
-                buttonSimplex.Activated = mJob.FinishingOptions.Side == JobSide.OneSided;
-                buttonDuplex.Activated = JobSide.TwoSided == mJob.FinishingOptions.Side;
+                buttonSimplex.Activated = mJob.FinishingOptions.Side == JobSide.Simplex;
+                buttonDuplex.Activated = JobSide.Duplex == mJob.FinishingOptions.Side;
             };
         }
 
@@ -498,7 +498,7 @@ namespace Mobile.Terminal.Android.Activities
             // Item2 is passed as the preselected value. The last argument is the "none" option
             // used by the helper.
             var staplesList = AvailableFinishingOptionsUtil.PrepareFinishingOptions(
-                mFinishingOptions?.AvailableFinishingOptions?.Staplings?.ToArray(), currentStaple, Stapling.NotStapled);
+                mFinishingOptions?.AvailableFinishingOptions?.Staplings?.ToArray(), currentStaple, Stapling.Unknown);
 
             FinishingOptionsViewUtil.SetupItemButtons(stapling, mScrollView, Resource.Drawable.ic_staple_job, GetString(Resource.String.staple_title), staplesList.Item1, staplesList.Item1[staplesList.Item2].Item2,
                 async selected =>
@@ -522,7 +522,7 @@ namespace Mobile.Terminal.Android.Activities
             }
 
             var punchingList = AvailableFinishingOptionsUtil.PrepareFinishingOptions(
-                mFinishingOptions?.AvailableFinishingOptions?.PunchHoles?.ToArray(), currentPunching, Punching.NotPunched);
+                mFinishingOptions?.AvailableFinishingOptions?.PunchHoles?.ToArray(), currentPunching, Punching.Unknown);
 
             FinishingOptionsViewUtil.SetupItemButtons(punching, mScrollView, Resource.Drawable.ic_punching_job, GetString(Resource.String.punching_title), punchingList.Item1, punchingList.Item1[punchingList.Item2].Item2,
                 async selected =>
@@ -544,7 +544,7 @@ namespace Mobile.Terminal.Android.Activities
             }
 
             var bindingList = AvailableFinishingOptionsUtil.PrepareFinishingOptions(
-                mFinishingOptions?.AvailableFinishingOptions?.Bindings?.ToArray(), currentBinding, Binding.NotBound);
+                mFinishingOptions?.AvailableFinishingOptions?.Bindings?.ToArray(), currentBinding, Binding.Unknown);
 
             FinishingOptionsViewUtil.SetupItemButtons(binding, mScrollView, Resource.Drawable.ic_bind_job, GetString(Resource.String.binding_title), bindingList.Item1, bindingList.Item1[bindingList.Item2].Item2,
                 async selected =>
@@ -566,7 +566,7 @@ namespace Mobile.Terminal.Android.Activities
             }
 
             var foldingList = AvailableFinishingOptionsUtil.PrepareFinishingOptions(
-                mFinishingOptions?.AvailableFinishingOptions?.Foldings?.ToArray(), currentFolding, Folding.NotFolded);
+                mFinishingOptions?.AvailableFinishingOptions?.Foldings?.ToArray(), currentFolding, Folding.Unknown);
 
             FinishingOptionsViewUtil.SetupItemButtons(folding, mScrollView, Resource.Drawable.ic_fold_job, GetString(Resource.String.folding_title), foldingList.Item1, foldingList.Item1[foldingList.Item2].Item2,
                 async selected =>
@@ -615,7 +615,7 @@ namespace Mobile.Terminal.Android.Activities
             var jobModification = new ModifiedJobModel() { FinishingOptions = finishingOptions };
             var result = await mJobService.SaveFinishingOptions(mJobId, jobModification);
 
-            if (result != Result.Ok)
+            if (result != Result.Succeeded)
             {
                 ShowErrorDialog(result);
             }
@@ -724,17 +724,15 @@ namespace Mobile.Terminal.Android.Activities
         }
 
         /// <summary>
-        /// Returns false only for connection, timeout, DNS and service-unavailable results, after
-        /// showing the error. Every other result, including other failures, counts as valid here.
+        /// Returns false only for failed (connection, DNS) and timed-out results, after showing the
+        /// error. Every other result counts as valid here.
         /// </summary>
         private bool ValidateResult(Result result)
         {
             switch (result)
             {
-                case Result.ConnectFailed:
-                case Result.ConnectTimeout:
-                case Result.DnsFailed:
-                case Result.ServiceUnavailable:
+                case Result.Failed:
+                case Result.ConnectionTimedOut:
                     ShowErrorDialog(result);
                     return false;
             }

@@ -27,7 +27,6 @@ using Mobile.Terminal.Android.Utilities.SqtaSettings;
 using MobileTerminal.BeaconUtility;
 using MobileTerminal.EndpointCompatibility;
 using MobileTerminal.Extensions;
-using MobileTerminal.Models;
 using NLog;
 using Plugin.DeviceInfo;
 using SqtaApi.Client;
@@ -323,10 +322,10 @@ namespace Mobile.Terminal.Android.Activities
             var terminalService = mContainer.Resolve<ITerminalServiceProvider>().GetTerminalService(settings);
             var response = await terminalService.RetrieveTerminal(terminalId);
 
-            if (response.Result == Result.Ok)
+            if (response.Result == Result.Succeeded)
                 return response.Data;
 
-            if (response.Result == Result.BadRequest)
+            if (response.Result == Result.NotFound)
             {
                 logger.Warn("Beacon is boradcating invalid terminal id. Terminal id: [" + terminalId + "]");
             }
@@ -476,7 +475,7 @@ namespace Mobile.Terminal.Android.Activities
                 }
 
                 var response = await mContainer.Resolve<IAuthenticationService>().InitializeAuthentication();
-                if (response.Result != Result.Ok)
+                if (response.Result != Result.Succeeded)
                 {
                     mCurrentlyVisibleDialog = Utility.ShowServerNotReachable(this, HandleDialogClose);
                     return false;
@@ -511,13 +510,13 @@ namespace Mobile.Terminal.Android.Activities
             var compatibilityCheckResult =
                 await Compatibility.IsServerCompatible(mContainer.Resolve<IServerAvailabilityService>(),
                     (level, message) => { logger.Log(level == Compatibility.CompatibilityLogLevel.Info ? LogLevel.Info : LogLevel.Warn, message); });
-            if (compatibilityCheckResult == Result.OldVersion)
+            if (compatibilityCheckResult == Result.NotCompatible)
             {
                 mCurrentlyVisibleDialog = Utility.ShowServerNotCompatible(this, HandleDialogClose);
                 return false;
             }
 
-            if (compatibilityCheckResult != Result.Ok)
+            if (compatibilityCheckResult != Result.Succeeded)
             {
                 mCurrentlyVisibleDialog = Utility.ShowServerNotReachable(this, HandleDialogClose);
                 return false;
@@ -551,7 +550,7 @@ namespace Mobile.Terminal.Android.Activities
             var credentials = new Credentials {MobileTerminalToken = token};
             var response = await mContainer.Resolve<IAuthenticationService>().Authenticate(credentials, false);
 
-            if (response.Result == Result.Ok)
+            if (response.Result == Result.Succeeded)
             {
                 if (await UserCanPrint())
                 {
@@ -570,7 +569,7 @@ namespace Mobile.Terminal.Android.Activities
             }
             else
             {
-                if (response.Result == Result.Unauthorized)
+                if (response.Result == Result.Failed)
                 {
                     return false;
                 }
@@ -585,7 +584,7 @@ namespace Mobile.Terminal.Android.Activities
         private async Task<bool> UserCanPrint()
         {
             var response = await mContainer.Resolve<IUserService>().RetrieveUserInfo();
-            if (response.Result == Result.Ok)
+            if (response.Result == Result.Succeeded)
             {
                 if (response.Data.UserRights.Any(right => right == Right.Print || right == Right.PrintFromDevice))
                 {

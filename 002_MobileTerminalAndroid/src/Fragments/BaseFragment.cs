@@ -15,11 +15,11 @@ namespace Mobile.Terminal.Android.Fragments
 
         /// <summary>
         /// Either error sends the user back to printer identification and finishes the current
-        /// activity; any result other than TokenExpired is shown as the server not being reachable.
+        /// activity; any result other than SessionExpired is shown as the server not being reachable.
         /// </summary>
         internal void ShowErrorDialog(Result result)
         {
-            if (result == Result.TokenExpired)
+            if (result == Result.SessionExpired)
             { 
                 logger.Info("Session Expired");
                 Utility.ShowTokenExpiredDialog(Activity, () =>

@@ -141,7 +141,7 @@ namespace Mobile.Terminal.Android.Fragments
             var result = await mContainer.Resolve<IBillingCodesService>().SearchForBillingCode(pattern, -1, -1, 20);
             var codes = result.Data.BillingCodes?.ToArray();
 
-            if ((result.Result) == SqtaApi.Client.Result.OK)
+            if ((result.Result) == SqtaApi.Client.Result.Succeeded)
             {
                 var data = codes?.ToArray();
                 mAdapter.ReplaceData(data);

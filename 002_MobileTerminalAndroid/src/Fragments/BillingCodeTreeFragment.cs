@@ -153,7 +153,7 @@ namespace Mobile.Terminal.Android.Fragments
 			// A null id is sent as -1 for the root level; only the first 1000 codes, starting at
 			// offset 0, are requested.
 			var response = await billingCodesService.RetrieveAllBillingCodes(mBillingCode ?? -1,0,1000);
-			if (response.Result == Result.OK)
+			if (response.Result == Result.Succeeded)
 			{
 				// BillingCodes may be null, in which case a null array goes to both the toolbar
 				// and the adapter.
@@ -163,7 +163,7 @@ namespace Mobile.Terminal.Android.Fragments
 				mAdapter.ReplaceData(billingCodesArray);
 			    mAdapter.NotifyDataSetChanged();
 			}
-			else if(response.Result == Result.NO_DATA)
+			else if(response.Result == Result.NotFound)
 			{
 				logger.Warn("user has no billing code assigned");
 				// Not cancelable, and OK finishes the activity, because without any assigned code

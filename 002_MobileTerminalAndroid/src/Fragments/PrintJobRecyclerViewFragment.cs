@@ -458,7 +458,7 @@ namespace Mobile.Terminal.Android.Fragments
 
             Result result = await mJobService.InvertFavoriteFlag(new[] {job.Id});
 
-            if (result == Result.Success)
+            if (result == Result.Succeeded)
             {
                 logger.Info($"Favorite changed, job Id: {job.Id}");
 
@@ -497,7 +497,7 @@ namespace Mobile.Terminal.Android.Fragments
             logger.Info($"Remove jobs, job Ids: {string.Join(", ", jobIds)}");
             Result result = await mJobService.CreateNewDeleteTransaction(jobIds);
 
-            if (result == Result.Success)
+            if (result == Result.Succeeded)
             {
                 // Only the confirmed ids are removed locally; nothing is reloaded.
                 mAdapter.RemoveJobs(jobIds);
@@ -528,7 +528,7 @@ namespace Mobile.Terminal.Android.Fragments
             logger.Info($"Print jobs, job Ids: {string.Join(", ", printedIds)}");
             Result result = await mJobService.CreateNewPrintTransaction(printedIds);
 
-            if (result == Result.Success)
+            if (result == Result.Succeeded)
             {
                 mAnalytics.LogEvent(new PrintJobsPrintedEvent(printedIds.Length));
                 mAdapter.DeselectAll();
@@ -549,7 +549,7 @@ namespace Mobile.Terminal.Android.Fragments
             // Fetches from offset 0 with a limit of 1000, so jobs beyond the first 1000 are never
             // shown.
             var jobsResult = await mJobService.RetrieveJobsInFolder(folder.Value.ToString(), 0L, 1000);
-            if (jobsResult.Result == Result.Success)
+            if (jobsResult.Result == Result.Succeeded)
             {
                 // DECREASE THE SPEED OF SWIPE REFRESH
                 // TO SHOW THE ANIMATION ON THE FAST SERVERS + FAST INTERNET

@@ -49,14 +49,14 @@ namespace Mobile.Terminal.Android.Utilities
                     tempLog = await reader.ReadToEndAsync();
                 }
 
-                Result result = Result.ClientError;
-                // An empty log stays ClientError, so it returns false and the temp file is kept.
+                Result result = Result.Failed;
+                // An empty log stays Failed, so it returns false and the temp file is kept.
                 if (!string.IsNullOrEmpty(tempLog))
                 {
                     result = await loggingService.SendLogMessage(tempLog);
                 }
 
-                if (result != Result.Ok) return false;
+                if (result != Result.Succeeded) return false;
 
                 // The temp copy is deleted only after the server accepts it, so a failed upload
                 // can be tried again.

@@ -13,7 +13,7 @@ using AndroidNormalColors = Android.Resource.Color;
 using SupportColor = Android.Support.V4.Content.ContextCompat;
 using SupportFragmentManager = Android.Support.V4.App.FragmentManager;
 using AlertDialog = Android.Support.V7.App.AlertDialog;
-using static Mobile.Terminal.Android.Constants;
+using static Mobile.Terminal.Android.Utilities.Constants;
 
 using R = Mobile.Terminal.Android.Resource;
 using Android.App;

@@ -1,0 +1,9 @@
+using Android.App;
+
+namespace Mobile.Terminal.Android.Activities
+{
+    [Activity]
+    public class PreviewActivity : BaseActivity
+    {
+    }
+}

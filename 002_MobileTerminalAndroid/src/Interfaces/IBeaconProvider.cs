@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using Mobile.Terminal.Android.Utilities.Beacon;
+
+namespace Mobile.Terminal.Android.Interfaces
+{
+    public interface IBeaconProvider
+    {
+        List<BeaconInfo> GetBeacons();
+        void ShowLoginBeacon(BeaconInfo beacon);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Mobile.Terminal.Android.Interfaces
+{
+    public interface IBeaconReceiver
+    {
+        void BeaconDiscovered(string url);
+    }
+}

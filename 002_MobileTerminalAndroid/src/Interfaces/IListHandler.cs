@@ -1,0 +1,15 @@
+using System.Threading.Tasks;
+using SqtaApi.Models.Jobs;
+
+namespace Mobile.Terminal.Android.Interfaces
+{
+    public interface IListHandler
+    {
+        void ShowJobInfo(JobModel job);
+        bool IsJobSelected(long jobId);
+        void ShowJobContextMenu(JobModel job);
+        Task ChangeFavorite(JobModel job);
+        void ShowIncompatibleAlertDialog(JobModel job);
+        void NotifySelectionChanged();
+    }
+}

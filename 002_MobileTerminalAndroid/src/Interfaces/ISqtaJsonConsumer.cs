@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace Mobile.Terminal.Android.Interfaces
+{
+    public interface ISqtaJsonConsumer
+    {
+        Task ProcessSqtaJson(string jsonEndpoint);
+    }
+}

@@ -1,0 +1,8 @@
+namespace Mobile.Terminal.Android.Interfaces
+{
+    public interface IViewPagerFragmentLifecycle
+    {
+        void OnPauseFragment();
+        void OnResumeFragment();
+    }
+}

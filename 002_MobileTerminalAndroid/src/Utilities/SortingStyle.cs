@@ -1,0 +1,8 @@
+namespace Mobile.Terminal.Android.Utilities
+{
+    public enum SortingStyle
+    {
+        Date,
+        Name
+    }
+}

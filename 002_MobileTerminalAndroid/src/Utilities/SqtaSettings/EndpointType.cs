@@ -1,0 +1,8 @@
+namespace Mobile.Terminal.Android.Utilities.SqtaSettings
+{
+    public enum EndpointType
+    {
+        Json,
+        Url
+    }
+}
