@@ -708,6 +708,58 @@ namespace Mobile.Terminal.Android {
 			
 			// aapt resource value: 0x7f0200e2
 			public const int notification_template_icon_low_bg = 2130837730;
+			// aapt resource value: 0x7f0200e9
+			public const int ic_activation = 2130837737;
+			// aapt resource value: 0x7f0200ea
+			public const int ic_bind_job = 2130837738;
+			// aapt resource value: 0x7f0200eb
+			public const int ic_color_job = 2130837739;
+			// aapt resource value: 0x7f0200ec
+			public const int ic_copies_job = 2130837740;
+			// aapt resource value: 0x7f0200ed
+			public const int ic_cross_white = 2130837741;
+			// aapt resource value: 0x7f0200ee
+			public const int ic_delete = 2130837742;
+			// aapt resource value: 0x7f0200ef
+			public const int ic_deselect_all = 2130837743;
+			// aapt resource value: 0x7f0200f0
+			public const int ic_fold_job = 2130837744;
+			// aapt resource value: 0x7f0200f1
+			public const int ic_help = 2130837745;
+			// aapt resource value: 0x7f0200f2
+			public const int ic_info = 2130837746;
+			// aapt resource value: 0x7f0200f3
+			public const int ic_page_range_job = 2130837747;
+			// aapt resource value: 0x7f0200f4
+			public const int ic_permission_dialog_icon_white = 2130837748;
+			// aapt resource value: 0x7f0200f5
+			public const int ic_print = 2130837749;
+			// aapt resource value: 0x7f0200f6
+			public const int ic_punching_job = 2130837750;
+			// aapt resource value: 0x7f0200f7
+			public const int ic_select_all = 2130837751;
+			// aapt resource value: 0x7f0200f8
+			public const int ic_settings = 2130837752;
+			// aapt resource value: 0x7f0200f9
+			public const int ic_sides_job = 2130837753;
+			// aapt resource value: 0x7f0200fa
+			public const int ic_sort_by_date = 2130837754;
+			// aapt resource value: 0x7f0200fb
+			public const int ic_staple_job = 2130837755;
+			// aapt resource value: 0x7f0200fc
+			public const int ic_up = 2130837756;
+			// aapt resource value: 0x7f0200fd
+			public const int info = 2130837757;
+			// aapt resource value: 0x7f0200fe
+			public const int logo = 2130837758;
+			// aapt resource value: 0x7f0200ff
+			public const int sad = 2130837759;
+			// aapt resource value: 0x7f020100
+			public const int star = 2130837760;
+			// aapt resource value: 0x7f020101
+			public const int star_outline = 2130837761;
+			// aapt resource value: 0x7f020102
+			public const int warning = 2130837762;
 			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1720,6 +1772,198 @@ namespace Mobile.Terminal.Android {
 			
 			// aapt resource value: 0x7f0c0042
 			public const int wrap_content = 2131492930;
+			// aapt resource value: 0x7f0c014e
+			public const int action_appbarLayout = 2131493198;
+			// aapt resource value: 0x7f0c014f
+			public const int action_more = 2131493199;
+			// aapt resource value: 0x7f0c0150
+			public const int action_search = 2131493200;
+			// aapt resource value: 0x7f0c0151
+			public const int beacon = 2131493201;
+			// aapt resource value: 0x7f0c0152
+			public const int beacon_button = 2131493202;
+			// aapt resource value: 0x7f0c0153
+			public const int billing_code = 2131493203;
+			// aapt resource value: 0x7f0c0154
+			public const int billing_code_text = 2131493204;
+			// aapt resource value: 0x7f0c0155
+			public const int billingCodeItemAction = 2131493205;
+			// aapt resource value: 0x7f0c0156
+			public const int billingCodeItemDescription = 2131493206;
+			// aapt resource value: 0x7f0c0157
+			public const int billingCodeItemPath = 2131493207;
+			// aapt resource value: 0x7f0c0158
+			public const int binding = 2131493208;
+			// aapt resource value: 0x7f0c0159
+			public const int btn_OpenEmail = 2131493209;
+			// aapt resource value: 0x7f0c015a
+			public const int button_cancel = 2131493210;
+			// aapt resource value: 0x7f0c015b
+			public const int button_left = 2131493211;
+			// aapt resource value: 0x7f0c015c
+			public const int button_print_job = 2131493212;
+			// aapt resource value: 0x7f0c015d
+			public const int button_right = 2131493213;
+			// aapt resource value: 0x7f0c015e
+			public const int button_select = 2131493214;
+			// aapt resource value: 0x7f0c015f
+			public const int ButtonDecrement = 2131493215;
+			// aapt resource value: 0x7f0c0160
+			public const int ButtonIncrement = 2131493216;
+			// aapt resource value: 0x7f0c0161
+			public const int camera_preview = 2131493217;
+			// aapt resource value: 0x7f0c0162
+			public const int color = 2131493218;
+			// aapt resource value: 0x7f0c0163
+			public const int copies_decrease = 2131493219;
+			// aapt resource value: 0x7f0c0164
+			public const int copies_increase = 2131493220;
+			// aapt resource value: 0x7f0c0165
+			public const int copies_input_field = 2131493221;
+			// aapt resource value: 0x7f0c0166
+			public const int copy_count = 2131493222;
+			// aapt resource value: 0x7f0c0167
+			public const int down_arrow = 2131493223;
+			// aapt resource value: 0x7f0c0168
+			public const int EditTextCopyCount = 2131493224;
+			// aapt resource value: 0x7f0c0169
+			public const int finishing_option_arrow = 2131493225;
+			// aapt resource value: 0x7f0c016a
+			public const int finishing_option_button_container = 2131493226;
+			// aapt resource value: 0x7f0c016c
+			public const int finishing_option_page_range_select = 2131493228;
+			// aapt resource value: 0x7f0c016d
+			public const int folding = 2131493229;
+			// aapt resource value: 0x7f0c016e
+			public const int fragment_job_context_menu_delete = 2131493230;
+			// aapt resource value: 0x7f0c016f
+			public const int fragment_job_context_menu_title = 2131493231;
+			// aapt resource value: 0x7f0c0170
+			public const int fragment_overflow_content = 2131493232;
+			// aapt resource value: 0x7f0c0171
+			public const int ImageViewIcon = 2131493233;
+			// aapt resource value: 0x7f0c0172
+			public const int item_description = 2131493234;
+			// aapt resource value: 0x7f0c0173
+			public const int job_dialog_menu_deselect_all = 2131493235;
+			// aapt resource value: 0x7f0c0174
+			public const int job_dialog_menu_list_buttons = 2131493236;
+			// aapt resource value: 0x7f0c0175
+			public const int job_dialog_menu_list_item_icon = 2131493237;
+			// aapt resource value: 0x7f0c0176
+			public const int job_dialog_menu_list_item_name = 2131493238;
+			// aapt resource value: 0x7f0c0177
+			public const int job_dialog_menu_option_delete = 2131493239;
+			// aapt resource value: 0x7f0c0178
+			public const int job_dialog_menu_option_settings = 2131493240;
+			// aapt resource value: 0x7f0c0179
+			public const int job_dialog_menu_option_sort_by_date = 2131493241;
+			// aapt resource value: 0x7f0c017a
+			public const int job_dialog_menu_option_sort_by_name = 2131493242;
+			// aapt resource value: 0x7f0c017b
+			public const int job_dialog_menu_select_all = 2131493243;
+			// aapt resource value: 0x7f0c017c
+			public const int job_dialog_menu_title = 2131493244;
+			// aapt resource value: 0x7f0c017d
+			public const int job_fragment_layout_empty_swipe_refresh = 2131493245;
+			// aapt resource value: 0x7f0c017e
+			public const int Job_fragment_layout_loading = 2131493246;
+			// aapt resource value: 0x7f0c017f
+			public const int Job_fragment_layout_recyclerview_jobs = 2131493247;
+			// aapt resource value: 0x7f0c0180
+			public const int Job_fragment_layout_swipe_refresh = 2131493248;
+			// aapt resource value: 0x7f0c0181
+			public const int Job_fragment_layout_title = 2131493249;
+			// aapt resource value: 0x7f0c0182
+			public const int job_preview = 2131493250;
+			// aapt resource value: 0x7f0c0183
+			public const int job_title = 2131493251;
+			// aapt resource value: 0x7f0c0184
+			public const int jobItem_fav = 2131493252;
+			// aapt resource value: 0x7f0c0185
+			public const int jobItem_info = 2131493253;
+			// aapt resource value: 0x7f0c0186
+			public const int jobItem_jobDescription = 2131493254;
+			// aapt resource value: 0x7f0c0187
+			public const int jobItem_jobName = 2131493255;
+			// aapt resource value: 0x7f0c0188
+			public const int jobOwner = 2131493256;
+			// aapt resource value: 0x7f0c0189
+			public const int jobSide = 2131493257;
+			// aapt resource value: 0x7f0c018a
+			public const int LayoutBillingCodeEmpty = 2131493258;
+			// aapt resource value: 0x7f0c018b
+			public const int LayoutCopyCount = 2131493259;
+			// aapt resource value: 0x7f0c018c
+			public const int LayoutGoToDetail = 2131493260;
+			// aapt resource value: 0x7f0c018d
+			public const int LayoutLoading = 2131493261;
+			// aapt resource value: 0x7f0c018e
+			public const int loadLayout = 2131493262;
+			// aapt resource value: 0x7f0c018f
+			public const int login_billing_code_empty = 2131493263;
+			// aapt resource value: 0x7f0c0190
+			public const int login_billing_codes = 2131493264;
+			// aapt resource value: 0x7f0c0191
+			public const int login_billing_codes_loading = 2131493265;
+			// aapt resource value: 0x7f0c0192
+			public const int modification_date = 2131493266;
+			// aapt resource value: 0x7f0c0193
+			public const int nfc_overlay = 2131493267;
+			// aapt resource value: 0x7f0c0194
+			public const int page_range = 2131493268;
+			// aapt resource value: 0x7f0c0195
+			public const int page_range_all_pages = 2131493269;
+			// aapt resource value: 0x7f0c0196
+			public const int page_range_select = 2131493270;
+			// aapt resource value: 0x7f0c0197
+			public const int Pb_waiting = 2131493271;
+			// aapt resource value: 0x7f0c0198
+			public const int preview_container = 2131493272;
+			// aapt resource value: 0x7f0c0199
+			public const int punching = 2131493273;
+			// aapt resource value: 0x7f0c019a
+			public const int qr_beacon_underline_beacon = 2131493274;
+			// aapt resource value: 0x7f0c019b
+			public const int qr_beacon_underline_qr = 2131493275;
+			// aapt resource value: 0x7f0c019c
+			public const int qr_button = 2131493276;
+			// aapt resource value: 0x7f0c019d
+			public const int queue = 2131493277;
+			// aapt resource value: 0x7f0c019e
+			public const int range_page_from = 2131493278;
+			// aapt resource value: 0x7f0c019f
+			public const int range_page_from_label = 2131493279;
+			// aapt resource value: 0x7f0c01a0
+			public const int range_page_to = 2131493280;
+			// aapt resource value: 0x7f0c01a1
+			public const int range_page_to_label = 2131493281;
+			// aapt resource value: 0x7f0c01a2
+			public const int RecyclerViewResults = 2131493282;
+			// aapt resource value: 0x7f0c01a3
+			public const int scroll_view = 2131493283;
+			// aapt resource value: 0x7f0c01a4
+			public const int staple = 2131493284;
+			// aapt resource value: 0x7f0c01a6
+			public const int TextViewTitle = 2131493286;
+			// aapt resource value: 0x7f0c01a7
+			public const int toolbar_container = 2131493287;
+			// aapt resource value: 0x7f0c01a8
+			public const int toolbar_scroll_view = 2131493288;
+			// aapt resource value: 0x7f0c01a9
+			public const int toolbar_title = 2131493289;
+			// aapt resource value: 0x7f0c01aa
+			public const int topLayout = 2131493290;
+			// aapt resource value: 0x7f0c01ab
+			public const int tvEmail = 2131493291;
+			// aapt resource value: 0x7f0c01ac
+			public const int tvNotReceivedEmail = 2131493292;
+			// aapt resource value: 0x7f0c01ad
+			public const int up_arrow_view = 2131493293;
+			// aapt resource value: 0x7f0c01ae
+			public const int view_pager = 2131493294;
+			// aapt resource value: 0x7f0c01af
+			public const int ViewBluetoothHeaderBackground = 2131493295;
 			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -110,6 +110,22 @@ namespace Mobile.Terminal.Android
 			
 			// aapt resource value: 0x7f04001b
 			public const int slide_out_left = 2130968603;
+			// aapt resource value: 0x7f04001c
+			public const int fadein = 2130968604;
+			// aapt resource value: 0x7f04001d
+			public const int FadeIn = 2130968605;
+			// aapt resource value: 0x7f04001e
+			public const int fadeout = 2130968606;
+			// aapt resource value: 0x7f04001f
+			public const int FadeOut = 2130968607;
+			// aapt resource value: 0x7f040020
+			public const int FinishingOptionsCloseArrow = 2130968608;
+			// aapt resource value: 0x7f040021
+			public const int FinishingOptionsOpenArrow = 2130968609;
+			// aapt resource value: 0x7f040022
+			public const int push_right_in = 2130968610;
+			// aapt resource value: 0x7f040023
+			public const int push_right_out = 2130968611;
 			
 			/// <summary>
 			/// C# runs a static constructor at most once per application domain, before the first

@@ -420,6 +420,48 @@ namespace Mobile.Terminal.Android {
 			
 			// aapt resource value: 0x7f030089
 			public const int Toolbar = 2130903177;
+			// aapt resource value: 0x7f03008a
+			public const int activity_billing_code = 2130903178;
+			// aapt resource value: 0x7f03008b
+			public const int activity_finishing_options = 2130903179;
+			// aapt resource value: 0x7f03008c
+			public const int activity_identify_printer = 2130903180;
+			// aapt resource value: 0x7f03008d
+			public const int billing_code_item = 2130903181;
+			// aapt resource value: 0x7f03008e
+			public const int billing_code_item_selected = 2130903182;
+			// aapt resource value: 0x7f03008f
+			public const int billing_code_search_item = 2130903183;
+			// aapt resource value: 0x7f030090
+			public const int billing_code_search_item_selected = 2130903184;
+			// aapt resource value: 0x7f030091
+			public const int billing_code_toolbar_arrow = 2130903185;
+			// aapt resource value: 0x7f030092
+			public const int billing_code_toolbar_item = 2130903186;
+			// aapt resource value: 0x7f030093
+			public const int check_email = 2130903187;
+			// aapt resource value: 0x7f030094
+			public const int finishing_option_copies = 2130903188;
+			// aapt resource value: 0x7f030095
+			public const int finishing_option_page_range = 2130903189;
+			// aapt resource value: 0x7f030096
+			public const int fragment_billing_codes_tree = 2130903190;
+			// aapt resource value: 0x7f030097
+			public const int fragment_job_context_menu = 2130903191;
+			// aapt resource value: 0x7f030098
+			public const int fragment_job_list = 2130903192;
+			// aapt resource value: 0x7f030099
+			public const int fragment_overflow_menu = 2130903193;
+			// aapt resource value: 0x7f03009a
+			public const int fragment_qrcode_scanner = 2130903194;
+			// aapt resource value: 0x7f03009b
+			public const int job_list_dialog_menu = 2130903195;
+			// aapt resource value: 0x7f03009c
+			public const int LayoutBeaconListFragment = 2130903196;
+			// aapt resource value: 0x7f03009d
+			public const int LayoutBillingCodeSearchFragment = 2130903197;
+			// aapt resource value: 0x7f03009e
+			public const int Scanning_check = 2130903198;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -436,6 +478,8 @@ namespace Mobile.Terminal.Android {
 			
 			// aapt resource value: 0x7f0f0001
 			public const int MainMenu = 2131689473;
+			// aapt resource value: 0x7f0f0002
+			public const int menu_search = 2131689474;
 			
 			static Menu() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1061,6 +1105,154 @@ namespace Mobile.Terminal.Android {
 			
 			// aapt resource value: 0x7f0a009c
 			public const int yes = 2131361948;
+			// aapt resource value: 0x7f0a00cd
+			public const int activation_successful_text = 2131361997;
+			// aapt resource value: 0x7f0a00ce
+			public const int activation_successful_title = 2131361998;
+			// aapt resource value: 0x7f0a00cf
+			public const int alert_cancel = 2131361999;
+			// aapt resource value: 0x7f0a00d0
+			public const int beacon_list_unable_to_connect = 2131362000;
+			// aapt resource value: 0x7f0a00d1
+			public const int billing_code = 2131362001;
+			// aapt resource value: 0x7f0a00d2
+			public const int binding_title = 2131362002;
+			// aapt resource value: 0x7f0a00d3
+			public const int Cancel = 2131362003;
+			// aapt resource value: 0x7f0a00d4
+			public const int color_title = 2131362004;
+			// aapt resource value: 0x7f0a00d5
+			public const int common_cancel = 2131362005;
+			// aapt resource value: 0x7f0a00d6
+			public const int common_continue = 2131362006;
+			// aapt resource value: 0x7f0a00d7
+			public const int common_ok = 2131362007;
+			// aapt resource value: 0x7f0a00d8
+			public const int Confirm_delete_jobs_message = 2131362008;
+			// aapt resource value: 0x7f0a00d9
+			public const int Confirm_delete_jobs_title = 2131362009;
+			// aapt resource value: 0x7f0a00da
+			public const int Confirm_print_title = 2131362010;
+			// aapt resource value: 0x7f0a00db
+			public const int copies_title = 2131362011;
+			// aapt resource value: 0x7f0a00dc
+			public const int error_invalidqr = 2131362012;
+			// aapt resource value: 0x7f0a00dd
+			public const int error_no_print_time_message = 2131362013;
+			// aapt resource value: 0x7f0a00de
+			public const int error_no_print_time_title = 2131362014;
+			// aapt resource value: 0x7f0a00df
+			public const int folding_title = 2131362015;
+			// aapt resource value: 0x7f0a00e0
+			public const int got_it = 2131362016;
+			// aapt resource value: 0x7f0a00e1
+			public const int identify_printer_cannot_print_text = 2131362017;
+			// aapt resource value: 0x7f0a00e2
+			public const int identify_printer_cannot_print_title = 2131362018;
+			// aapt resource value: 0x7f0a00e3
+			public const int identify_printer_nfc_different_safeq_text = 2131362019;
+			// aapt resource value: 0x7f0a00e4
+			public const int identify_printer_nfc_different_safeq_title = 2131362020;
+			// aapt resource value: 0x7f0a00e5
+			public const int Incompatible_job = 2131362021;
+			// aapt resource value: 0x7f0a00e6
+			public const int Incompatible_job_message = 2131362022;
+			// aapt resource value: 0x7f0a00e7
+			public const int InvalidQrCodeText = 2131362023;
+			// aapt resource value: 0x7f0a00e8
+			public const int job_dialog_menu_delete = 2131362024;
+			// aapt resource value: 0x7f0a00e9
+			public const int job_dialog_menu_deselect_all = 2131362025;
+			// aapt resource value: 0x7f0a00ea
+			public const int job_dialog_menu_select_all = 2131362026;
+			// aapt resource value: 0x7f0a00eb
+			public const int job_dialog_menu_settings = 2131362027;
+			// aapt resource value: 0x7f0a00ec
+			public const int job_dialog_menu_sort_by_name = 2131362028;
+			// aapt resource value: 0x7f0a00ed
+			public const int job_dialog_menu_sort_date = 2131362029;
+			// aapt resource value: 0x7f0a00ee
+			public const int job_title = 2131362030;
+			// aapt resource value: 0x7f0a00ef
+			public const int jobs_tab_title_1 = 2131362031;
+			// aapt resource value: 0x7f0a00f0
+			public const int jobs_tab_title_2 = 2131362032;
+			// aapt resource value: 0x7f0a00f1
+			public const int jobs_tab_title_3 = 2131362033;
+			// aapt resource value: 0x7f0a00f2
+			public const int list_of_printers = 2131362034;
+			// aapt resource value: 0x7f0a00f3
+			public const int Loading_label = 2131362035;
+			// aapt resource value: 0x7f0a00f4
+			public const int modification_date = 2131362036;
+			// aapt resource value: 0x7f0a00f5
+			public const int no_billing_code = 2131362037;
+			// aapt resource value: 0x7f0a00f6
+			public const int no_billing_code_assigned_message = 2131362038;
+			// aapt resource value: 0x7f0a00f7
+			public const int no_billing_code_assigned_title = 2131362039;
+			// aapt resource value: 0x7f0a00f8
+			public const int no_email_aplication = 2131362040;
+			// aapt resource value: 0x7f0a00f9
+			public const int no_email_aplication_2 = 2131362041;
+			// aapt resource value: 0x7f0a00fa
+			public const int no_queues_label = 2131362042;
+			// aapt resource value: 0x7f0a00fb
+			public const int non_selected = 2131362043;
+			// aapt resource value: 0x7f0a00fc
+			public const int Ok = 2131362044;
+			// aapt resource value: 0x7f0a00fd
+			public const int OkButtonText = 2131362045;
+			// aapt resource value: 0x7f0a00fe
+			public const int owner_text = 2131362046;
+			// aapt resource value: 0x7f0a00ff
+			public const int page_range_title = 2131362047;
+			// aapt resource value: 0x7f0a0100
+			public const int Pending_message_print = 2131362048;
+			// aapt resource value: 0x7f0a0101
+			public const int PermissionPromptMessage = 2131362049;
+			// aapt resource value: 0x7f0a0102
+			public const int PermissionPromptOk = 2131362050;
+			// aapt resource value: 0x7f0a0103
+			public const int PermissionPromptTitle = 2131362051;
+			// aapt resource value: 0x7f0a0104
+			public const int port_identification_connecting = 2131362052;
+			// aapt resource value: 0x7f0a0105
+			public const int Print_anyway = 2131362053;
+			// aapt resource value: 0x7f0a0106
+			public const int punching_title = 2131362054;
+			// aapt resource value: 0x7f0a0107
+			public const int queue_title = 2131362055;
+			// aapt resource value: 0x7f0a0108
+			public const int Remove = 2131362056;
+			// aapt resource value: 0x7f0a0109
+			public const int ServiceAlertDialogMessage = 2131362057;
+			// aapt resource value: 0x7f0a010a
+			public const int ServiceAlertDialogNotCompatibleMessage = 2131362058;
+			// aapt resource value: 0x7f0a010b
+			public const int ServiceAlertDialogNotCompatibleTitle = 2131362059;
+			// aapt resource value: 0x7f0a010c
+			public const int ServiceAlertDialogNotReachableTitle = 2131362060;
+			// aapt resource value: 0x7f0a010d
+			public const int session_expired_dialog_message = 2131362061;
+			// aapt resource value: 0x7f0a010e
+			public const int session_expired_dialog_select_another_printer = 2131362062;
+			// aapt resource value: 0x7f0a010f
+			public const int session_expired_dialog_title = 2131362063;
+			// aapt resource value: 0x7f0a0110
+			public const int side_title = 2131362064;
+			// aapt resource value: 0x7f0a0111
+			public const int staple_title = 2131362065;
+			// aapt resource value: 0x7f0a0112
+			public const int terminal_activation_fail_invalid_user_state = 2131362066;
+			// aapt resource value: 0x7f0a0113
+			public const int terminal_activation_fail_text = 2131362067;
+			// aapt resource value: 0x7f0a0114
+			public const int terminal_activation_fail_title = 2131362068;
+			// aapt resource value: 0x7f0a0115
+			public const int text_not_available = 2131362069;
+			// aapt resource value: 0x7f0a0116
+			public const int XmlBarcodePronounce = 2131362070;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -549,6 +549,16 @@ namespace Mobile.Terminal.Android {
 			
 			// aapt resource value: 0x7f0b007d
 			public const int view_pager_divider = 2131427453;
+			// aapt resource value: 0x7f0b00b5
+			public const int colorAccent = 2131427509;
+			// aapt resource value: 0x7f0b00b6
+			public const int colorSecondary = 2131427510;
+			// aapt resource value: 0x7f0b00b7
+			public const int highlight_color = 2131427511;
+			// aapt resource value: 0x7f0b00b8
+			public const int textGray = 2131427512;
+			// aapt resource value: 0x7f0b00b9
+			public const int white = 2131427513;
 			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

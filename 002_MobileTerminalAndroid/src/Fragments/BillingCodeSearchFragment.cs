@@ -76,7 +76,7 @@ namespace Mobile.Terminal.Android.Fragments
             bool isUpdate = false;
             if (mAdapter == null)
             {
-                mAdapter = new BillingCodeSearchRecyclerViewAdapter(this, mContext: Activity);
+                mAdapter = new BillingCodeSearchRecyclerViewAdapter(this, context: Activity);
             }
             else
             {

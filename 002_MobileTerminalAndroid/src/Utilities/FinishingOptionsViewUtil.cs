@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Android.Animation;
 using Android.Content;
@@ -79,7 +80,7 @@ namespace Mobile.Terminal.Android.Utilities
             Utility.SetupItem(item: item, icon: icon, title: title);
 
             ViewGroup buttonContainer = item.FindViewById<ViewGroup>(Resource.Id.finishing_option_button_container);
-            TextView desc = item.FindViewById<TextView>(Resource.Id.finishing_option_desc);
+            TextView desc = item.FindViewById<TextView>(Resource.Id.item_description);
             View arrow = item.FindViewById(Resource.Id.finishing_option_arrow);
 
             var layoutInflater = (LayoutInflater) context.GetSystemService(Context.LayoutInflaterService);
@@ -138,6 +139,42 @@ namespace Mobile.Terminal.Android.Utilities
 
                     inputField.SetSelection(inputField.Text.Length);
                 };
+        }
+
+        /// <summary>
+        /// One button a choice in the sliding panel; the current one is activated, and a tap shows
+        /// the choice, closes the panel and reports it.
+        /// </summary>
+        public static void SetupItemButtons<T>(View item, ScrollView scrollView, int? icon, string title,
+            List<Tuple<string, T>> options, T current, Func<T, System.Threading.Tasks.Task> callback, Context context)
+        {
+            Utility.SetupItem(item: item, icon: icon, title: title);
+
+            ViewGroup buttonContainer = item.FindViewById<ViewGroup>(Resource.Id.finishing_option_button_container);
+            TextView desc = item.FindViewById<TextView>(Resource.Id.item_description);
+            View arrow = item.FindViewById(Resource.Id.finishing_option_arrow);
+
+            SetUpSlideDown(finishingOptionView: item, scrollView: scrollView,
+                arrow: arrow, container: buttonContainer,
+                description: desc, context: context);
+
+            desc.Text = options.First(option => option.Item2.Equals(current)).Item1;
+            foreach (var option in options)
+            {
+                var button = new Button(context) { Text = option.Item1, Activated = option.Item2.Equals(current) };
+                button.Click += async (sender, args) =>
+                {
+                    for (int i = 0; i < buttonContainer.ChildCount; i++)
+                    {
+                        buttonContainer.GetChildAt(i).Activated = buttonContainer.GetChildAt(i) == button;
+                    }
+
+                    desc.Text = option.Item1;
+                    item.PerformClick();
+                    await callback(option.Item2);
+                };
+                buttonContainer.AddView(button);
+            }
         }
 
         /// <summary>
@@ -218,7 +255,7 @@ namespace Mobile.Terminal.Android.Utilities
 
             // Setting view components inside item
             ViewGroup buttonContainer = item.FindViewById<ViewGroup>(Resource.Id.finishing_option_button_container);
-            TextView desc = item.FindViewById<TextView>(Resource.Id.finishing_option_desc);
+            TextView desc = item.FindViewById<TextView>(Resource.Id.item_description);
             View arrow = item.FindViewById(Resource.Id.finishing_option_arrow);
 
             var layoutInflater = (LayoutInflater) context.GetSystemService(Context.LayoutInflaterService);

@@ -188,7 +188,7 @@ namespace Mobile.Terminal.Android.Utilities
         {
             SetupItem(item, icon, title, visibleArrow);
 
-            TextView itemDescription = item.FindViewById<TextView>(R.Id.TextViewDescription);
+            TextView itemDescription = item.FindViewById<TextView>(R.Id.item_description);
             itemDescription.Text = description;
             itemDescription.Visibility = ViewStates.Visible;
         }
