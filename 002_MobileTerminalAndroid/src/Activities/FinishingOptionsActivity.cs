@@ -712,12 +712,12 @@ namespace Mobile.Terminal.Android.Activities
                 Utility.HideKeyboard(FindViewById(global::Android.Resource.Id.Content), this);
 
                 Intent intent = new Intent(this, typeof(PreviewActivity));
-                intent.PutExtra(Utility.PREVIEW_URL, imageUri);
-                intent.PutExtra(Utility.PREVIEW_TITLE, mTitle);
+                intent.PutExtra(Constants.PREVIEW_URL, imageUri);
+                intent.PutExtra(Constants.PREVIEW_TITLE, mTitle);
 
                 mAnalytics.LogEvent<PreviewOpenedEvent>();
 
-                this.StartActivityWithAnimation(intent);
+                Utility.StartActivityWithAnimation(this, intent);
             };
 
             mLoadingLayout.Visibility = ViewStates.Gone;

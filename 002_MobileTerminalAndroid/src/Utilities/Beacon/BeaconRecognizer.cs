@@ -10,6 +10,7 @@ using Android.Support.V4.Content;
 using EstimoteSdk.Recognition.Packets;
 using EstimoteSdk.Service;
 using MobileTerminal.BeaconUtility;
+using Mobile.Terminal.Android.Interfaces;
 using Mobile.Terminal.Android.Utilities.SqtaSettings;
 using Plugin.CurrentActivity;
 using System;
