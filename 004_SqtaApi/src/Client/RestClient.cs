@@ -415,7 +415,7 @@ namespace SqtaApi.Client
             {
                 return await func();
             }
-            catch (JsonSerializationException)
+            catch (JsonException)
             {
                 return new RestResponse<T>
                 {
@@ -445,7 +445,7 @@ namespace SqtaApi.Client
             {
                 return await func();
             }
-            catch (JsonSerializationException)
+            catch (JsonException)
             {
                 return new ErrorRestResponse<T, E>
                 {
