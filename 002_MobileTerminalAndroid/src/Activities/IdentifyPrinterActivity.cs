@@ -48,6 +48,7 @@ using LogLevel = NLog.LogLevel;
 using LogManager = NLog.LogManager;
 using Result = SqtaApi.Client.Result;
 using Uri = Android.Net.Uri;
+using SqtaSettings = Mobile.Terminal.Android.Utilities.SqtaSettings;
 
 namespace Mobile.Terminal.Android.Activities
 {
@@ -586,7 +587,7 @@ namespace Mobile.Terminal.Android.Activities
             var response = await mContainer.Resolve<IUserService>().RetrieveUserInfo();
             if (response.Result == Result.Succeeded)
             {
-                if (response.Data.UserRights.Any(right => right == Right.Print || right == Right.PrintFromDevice))
+                if (response.Data.UserRights.Any(right => right == Right.PrintBw || right == Right.PrintColor))
                 {
                     return true;
                 }
@@ -635,10 +636,10 @@ namespace Mobile.Terminal.Android.Activities
 
                 switch (response.Error.Reason)
                 {
-                    case MobileActivationStatus.InvalidToken:
+                    case MobileActivationStatus.BadRequest:
                         CredentialsStore.DeleteActivationCode(this);
                         break;
-                    case MobileActivationStatus.InvalidUserStatus:
+                    case MobileActivationStatus.ActivationFailed:
                         ShowErrorDialog(GetString(Resource.String.terminal_activation_fail_invalid_user_state),
                             () =>
                             {

@@ -1,10 +1,12 @@
 using System.Threading.Tasks;
+using Android.Content;
 using SqtaApi.Models.Jobs;
 
 namespace Mobile.Terminal.Android.Interfaces
 {
     public interface IListHandler
     {
+        Context Context { get; }
         void ShowJobInfo(JobModel job);
         bool IsJobSelected(long jobId);
         void ShowJobContextMenu(JobModel job);
