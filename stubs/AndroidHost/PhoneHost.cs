@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using Android.App;
 using Android.Nfc;
+using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.View;
 using Android.Support.V7.Widget;
@@ -28,8 +29,28 @@ namespace AndroidHost
                 mEventsShown = FirebaseAnalytics.Logged.Count;
             }
 
-            Phone.Boot(typeof(Mobile.Terminal.Android.BaseApplication).Assembly, dataDir);
-            Phone.RunUntilIdle(CommandTime);
+            OnPhoneThread(() =>
+            {
+                Phone.Boot(typeof(Mobile.Terminal.Android.BaseApplication).Assembly, dataDir);
+                Phone.RunUntilIdle(CommandTime);
+            });
+        }
+
+        /// <summary>
+        /// The calling thread drives the phone: it is the UI thread while the action runs.
+        /// </summary>
+        private static void OnPhoneThread(Action action)
+        {
+            var previous = System.Threading.SynchronizationContext.Current;
+            Looper.Prepare();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(previous);
+            }
         }
 
         /// <summary>
@@ -40,18 +61,21 @@ namespace AndroidHost
             var words = command.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
             var arg = words.Length > 1 ? words[1] : null;
             var rest = words.Length > 2 ? words[1] + " " + words[2] : arg;
-            try
+            var error = "";
+            OnPhoneThread(() =>
             {
-                Run(words, arg, rest);
-            }
-            catch (Exception e) when (e is ArgumentException || e is InvalidOperationException || e is NullReferenceException
-                                      || e is FormatException || e is IOException)
-            {
-                return "cannot do that: " + e.Message + Environment.NewLine + Render();
-            }
+                try
+                {
+                    Run(words, arg, rest);
+                }
+                catch (Exception e)
+                {
+                    error = "cannot do that: " + e.Message + Environment.NewLine;
+                }
 
-            Phone.RunUntilIdle(CommandTime);
-            return Render();
+                Phone.RunUntilIdle(CommandTime);
+            });
+            return error + Render();
         }
 
         private void Run(string[] words, string arg, string rest)

@@ -95,7 +95,7 @@ namespace TerminalServer
             foreach (var t in State.Terminals)
             {
                 Console.WriteLine($"Terminal {t.TerminalId} ({t.FriendlyName}): {{\"terminalServerEndpoint\":\"{BaseUrl}/et/v1/{t.TerminalId}\"}}");
-                Console.WriteLine($"  start link: {BaseUrl}/mt/start?ip=127.0.0.1&port={Port}&terminalId={t.TerminalId}&secure=false");
+                Console.WriteLine($"  start link: https://127.0.0.1:{Port}/mt/start?ip=127.0.0.1&port={Port}&terminalId={t.TerminalId}&secure=false");
             }
         }
 

@@ -19,5 +19,12 @@ namespace MobileTerminal.Tests.App
             // The scan runs: an advertised beacon reaches the printer count, though its server is unreachable.
             Assert.Contains("beacon \"Printers (0)\"", Phone.Execute("beacon http://7f0000010001" + "65"));
         }
+
+        [Fact]
+        public void StoredTokenSignsInToTheJobList()
+        {
+            Assert.StartsWith("== MainActivity", SignIn());
+            Assert.True(PreferenceManager.GetDefaultSharedPreferences(Android.Runtime.Phone.App).GetBoolean(Constants.LOGGED_IN, false));
+        }
     }
 }
