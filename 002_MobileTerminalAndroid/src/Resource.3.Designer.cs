@@ -462,6 +462,12 @@ namespace Mobile.Terminal.Android {
 			public const int LayoutBillingCodeSearchFragment = 2130903197;
 			// aapt resource value: 0x7f03009e
 			public const int Scanning_check = 2130903198;
+			// aapt resource value: 0x7f03009f
+			public const int finishing_option_item = 2130903199;
+			// aapt resource value: 0x7f0300a0
+			public const int activity_preview = 2130903200;
+			// aapt resource value: 0x7f0300c0
+			public const int menu_action_item = 2130903232;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1253,6 +1259,8 @@ namespace Mobile.Terminal.Android {
 			public const int text_not_available = 2131362069;
 			// aapt resource value: 0x7f0a0116
 			public const int XmlBarcodePronounce = 2131362070;
+			// aapt resource value: 0x7f0a012a
+			public const int multiple_users_found = 2131362090;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

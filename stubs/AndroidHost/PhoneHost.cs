@@ -8,7 +8,9 @@ using Android.App;
 using Android.Nfc;
 using Android.OS;
 using Android.Runtime;
+using Android.Support.Design.Widget;
 using Android.Support.V4.View;
+using Android.Support.V4.Widget;
 using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
@@ -83,7 +85,7 @@ namespace AndroidHost
             switch (words[0])
             {
                 case "tap":
-                    Find(arg).PerformClick();
+                    Find(rest).PerformClick();
                     break;
                 case "row":
                     Row(arg).PerformClick();
@@ -119,6 +121,24 @@ namespace AndroidHost
                     break;
                 case "camera":
                     ShowCamera(arg);
+                    break;
+                case "refresh":
+                    Phone.Screen.Descendants().OfType<SwipeRefreshLayout>().First(IsShown).PullToRefresh();
+                    break;
+                case "tab":
+                    var tabs = Phone.Screen.Descendants().OfType<TabLayout>().First(IsShown);
+                    Enumerable.Range(0, tabs.TabCount).Select(tabs.GetTabAt).First(t => t.Text == rest).Select();
+                    break;
+                case "invoke":
+                    Phone.Top.GetType().GetMethod(arg).Invoke(Phone.Top, new object[] { words[2] });
+                    break;
+                case "search":
+                    var search = Phone.Top.OptionsMenu.Items.First(i => i.IsVisible && i.ActionView is SearchView);
+                    search.ExpandActionView();
+                    for (var end = 1; end <= rest?.Length; end++)
+                    {
+                        ((SearchView) search.ActionView).SetQuery(rest.Substring(0, end), false);
+                    }
                     break;
                 case "beacon":
                     Xamarin.Estimote.Beacons.Advertise(arg);
@@ -182,7 +202,7 @@ namespace AndroidHost
             }
 
             var name = view.Id > 0 ? Phone.IdName(view.Id) : null;
-            var content = (view as TextView)?.Text;
+            var content = (view as TextView)?.Text ?? (view as ImageView)?.Drawable?.Name;
             var isRow = view.Parent is RecyclerView || view.Parent is AdapterView;
             if (isRow)
             {
@@ -211,7 +231,7 @@ namespace AndroidHost
         {
             var roots = Phone.Dialogs.Select(d => d.ContentView).Where(v => v != null).Reverse().Append(Phone.Screen);
             return roots.SelectMany(r => r.Descendants())
-                       .FirstOrDefault(v => v.Id > 0 && Phone.IdName(v.Id) == idName && IsShown(v))
+                       .FirstOrDefault(v => (v.Id > 0 ? Phone.IdName(v.Id) == idName : (v as TextView)?.Text == idName) && IsShown(v))
                    ?? throw new ArgumentException("no view " + idName + " on the screen");
         }
 
@@ -223,7 +243,7 @@ namespace AndroidHost
         {
             for (; view != null; view = view.Parent as View)
             {
-                if (view.Visibility != ViewStates.Visible)
+                if (view.Visibility != ViewStates.Visible || view.Parent is ViewPager pager && pager.CurrentPage != view)
                 {
                     return false;
                 }
@@ -271,7 +291,14 @@ namespace AndroidHost
                 }
             }
 
-            Phone.CameraFrame(frame, frameWidth, frameHeight);
+            // The camera sees the image ten times a second until the app shows something new (at most two seconds).
+            var shown = (Phone.Top, Phone.TopDialog);
+            for (var i = 0; i < 20 && shown == (Phone.Top, Phone.TopDialog); i++)
+            {
+                Phone.CameraFrame(frame, frameWidth, frameHeight);
+                Phone.RunUntilIdle(TimeSpan.FromMilliseconds(100));
+                System.Threading.Thread.Sleep(50);
+            }
         }
     }
 }

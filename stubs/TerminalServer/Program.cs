@@ -244,7 +244,7 @@ namespace TerminalServer
             signed.MapPost("/billingCodes", async (HttpContext c, long id = -1, int startAt = -1, int pageSize = 20) =>
             {
                 var roots = Roots(await Posted(c));
-                var parent = roots.SelectMany(r => r.Children.Prepend(r)).FirstOrDefault(b => b.Id == id);
+                var parent = roots.SelectMany(r => r.Tree).FirstOrDefault(b => b.Id == id);
                 if (roots.Count == 0 || (parent == null && id != -1))
                 {
                     return Results.NotFound();
@@ -265,7 +265,7 @@ namespace TerminalServer
                 var roots = Roots(s);
                 return roots.Count == 0 ? Results.NotFound() : Reply(c, new BillingCodesModel
                 {
-                    BillingCodes = roots.SelectMany(r => r.Children.Prepend(r))
+                    BillingCodes = roots.SelectMany(r => r.Tree)
                         .Where(b => b.Code.Contains(pattern, StringComparison.OrdinalIgnoreCase) || b.Description.Contains(pattern, StringComparison.OrdinalIgnoreCase))
                         .Skip(Math.Max(startAt, 0)).Take(pageSize).ToList()
                 });
@@ -308,11 +308,13 @@ namespace TerminalServer
             app.MapPost("/ts/v1/mobileTerminalActivation/start", async (HttpContext c) =>
             {
                 var request = await Read<MobileTerminalActivationCodeRequestData>(c);
-                var user = State.Users.FirstOrDefault(u => string.Equals(u.Email, request?.UserEmail, StringComparison.OrdinalIgnoreCase));
-                if (user == null)
+                var users = State.Users.Where(u => string.Equals(u.Email, request?.UserEmail, StringComparison.OrdinalIgnoreCase)).ToList();
+                if (users.Count != 1 || users[0].ActivationRefusal != null)
                 {
-                    return Error(c, nameof(MobileActivationCodeRequestStatus.UserNotFound));
+                    return Error(c, users.Count == 0 ? nameof(MobileActivationCodeRequestStatus.UserNotFound)
+                        : users.Count > 1 ? nameof(MobileActivationCodeRequestStatus.MultipleUsersFound) : users[0].ActivationRefusal);
                 }
+                var user = users[0];
                 string code = Guid.NewGuid().ToString("N").Substring(0, 10);
                 State.Codes[code] = user.Username;
                 string mail = $"Activation e-mail to {user.Email}: https://127.0.0.1:{Port}/mt/activate?code={code}&certificatesEndpoint={BaseUrl}/ts/v1/&caFingerprint=none";
@@ -436,6 +438,8 @@ namespace TerminalServer
     {
         [JsonProperty]
         public List<long> BillingCodes { get; set; }
+        [JsonProperty]
+        public string ActivationRefusal { get; set; }
     }
 
     public class Job : JobDetailModel2D
@@ -453,14 +457,15 @@ namespace TerminalServer
         [JsonProperty]
         public List<CodeNode> Children { get; set; } = new List<CodeNode>();
         internal List<long> IdPath { get; private set; }
+        internal IEnumerable<CodeNode> Tree => Children.SelectMany(c => c.Tree).Prepend(this);
 
         public bool ShouldSerializeChildren() => false;
 
         internal void Place(CodeNode parent)
         {
             IdPath = (parent?.IdPath ?? new List<long>()).Append(Id).ToList();
-            CodePath = (parent?.CodePath ?? new string[0]).Append(Code).ToList();
-            DescriptionPath = (parent?.DescriptionPath ?? new string[0]).Append(Description).ToList();
+            CodePath = parent == null ? new List<string>() : parent.CodePath.Append(parent.Code).ToList();
+            DescriptionPath = parent == null ? new List<string>() : parent.DescriptionPath.Append(parent.Description).ToList();
             HasChildren = Children.Count > 0;
             Children.ForEach(child => child.Place(this));
         }

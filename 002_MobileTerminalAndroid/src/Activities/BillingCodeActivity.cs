@@ -213,6 +213,7 @@ namespace Mobile.Terminal.Android.Activities
             {
                 mSearchMenuItem?.SetVisible(true);
                 mToolbarTitle.Visibility = ViewStates.Visible;
+                mToolbarContainer.RemoveAllViews();
                 return;
             }
 

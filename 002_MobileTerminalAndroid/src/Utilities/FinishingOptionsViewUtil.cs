@@ -189,7 +189,7 @@ namespace Mobile.Terminal.Android.Utilities
         {
             SetUpEditTextBoundsWatcher(
                 inputField: inputField,
-                min: min,
+                min: (int) min,
                 max: max,
                 callback: async i => await callback((ushort) i));
         }

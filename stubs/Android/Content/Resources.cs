@@ -166,7 +166,7 @@ namespace Android.Content.Res
 
         public string GetString(int id) => Unescape(Resolve(Value(id, "string").Value));
 
-        public string GetString(int id, params Java.Lang.Object[] formatArgs) => JavaFormat(GetString(id), formatArgs?.Select(Java.Lang.Object.Unwrap).ToArray());
+        public string GetString(int id, params Java.Lang.Object[] formatArgs) => string.Format(CultureInfo.CurrentCulture, GetString(id), formatArgs?.Select(Java.Lang.Object.Unwrap).ToArray() ?? Array.Empty<object>());
 
         public Java.Lang.ICharSequence GetText(int id) => new Java.Lang.String(GetString(id));
 
@@ -257,48 +257,6 @@ namespace Android.Content.Res
             }
 
             return quoted ? result.ToString() : result.ToString().Trim(' ');
-        }
-
-        // Java's String.format for the conversions the resources use: %s %d %f %x %c %b %% %n, with n$ indexes, flags, width and precision.
-        public static string JavaFormat(string format, object[] args)
-        {
-            args ??= Array.Empty<object>();
-            var next = 0;
-            return Regex.Replace(format, @"%(\d+\$)?([-#+ 0,(]*)(\d+)?(\.\d+)?([a-zA-Z%])", m =>
-            {
-                var conversion = m.Groups[5].Value;
-                if (conversion == "%")
-                {
-                    return "%";
-                }
-
-                if (conversion == "n")
-                {
-                    return "\n";
-                }
-
-                var index = m.Groups[1].Success ? int.Parse(m.Groups[1].Value.TrimEnd('$')) - 1 : next++;
-                var arg = index < args.Length ? args[index] : null;
-                var flags = m.Groups[2].Value;
-                var precision = m.Groups[4].Success ? int.Parse(m.Groups[4].Value.Substring(1)) : -1;
-                var text = char.ToLowerInvariant(conversion[0]) switch
-                {
-                    'd' => string.Format(CultureInfo.CurrentCulture, flags.Contains(',') ? "{0:N0}" : "{0}", arg),
-                    'f' => Convert.ToDouble(arg, CultureInfo.InvariantCulture).ToString("F" + (precision < 0 ? 6 : precision), CultureInfo.CurrentCulture),
-                    'x' => string.Format("{0:x}", arg),
-                    'b' => arg == null ? "false" : arg is bool b ? (b ? "true" : "false") : "true",
-                    'c' => Convert.ToChar(arg).ToString(),
-                    _ => arg == null ? "null" : arg is bool v ? (v ? "true" : "false") : Convert.ToString(arg, CultureInfo.CurrentCulture),
-                };
-                if (conversion == "s" && precision >= 0 && text.Length > precision)
-                {
-                    text = text.Substring(0, precision);
-                }
-
-                text = char.IsUpper(conversion[0]) ? text.ToUpperInvariant() : text;
-                var width = m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 0;
-                return flags.Contains('-') ? text.PadRight(width) : text.PadLeft(width, flags.Contains('0') ? '0' : ' ');
-            });
         }
 
         public class NotFoundException : Exception

@@ -67,6 +67,9 @@ namespace Android.Hardware
             sOpen.Remove(this);
         }
 
+        // A fresh phone has no camera open.
+        internal static void Reset() => sOpen.Clear();
+
         internal static void DeliverFrame(byte[] nv21, int width, int height)
         {
             foreach (var camera in sOpen.ToArray().Where(c => c.Previewing && c.mCallback != null))

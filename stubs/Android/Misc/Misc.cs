@@ -5,6 +5,9 @@ namespace Xamarin.Android.Net
 {
     public class AndroidClientHandler : HttpClientHandler
     {
+        // A request in flight is pending work of the UI looper, so the host waits for its answer.
+        protected override System.Threading.Tasks.Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, System.Threading.CancellationToken cancellationToken) =>
+            global::Android.OS.Looper.MainLooper.Pending(base.SendAsync(request, cancellationToken));
     }
 }
 

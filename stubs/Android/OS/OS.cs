@@ -154,6 +154,18 @@ namespace Android.OS
 
         public void WaitForPost(TimeSpan timeout) => mPosted.WaitOne(timeout);
 
+        // Counts a task running elsewhere as pending until it ends; its end wakes the looper.
+        internal System.Threading.Tasks.Task<T> Pending<T>(System.Threading.Tasks.Task<T> task)
+        {
+            Interlocked.Increment(ref mPending);
+            task.ContinueWith(_ =>
+            {
+                Post(() => { });
+                Interlocked.Decrement(ref mPending);
+            });
+            return task;
+        }
+
         private sealed class UiContext : SynchronizationContext
         {
             private readonly Looper mLooper;

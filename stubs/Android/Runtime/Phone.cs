@@ -73,6 +73,7 @@ namespace Android.Runtime
             sStack.Clear();
             Dialog.Showing.Clear();
             Toast.Shown.Clear();
+            Android.Hardware.Camera.Reset();
             Android.Content.SharedPreferences.Reset();
             Android.Content.Res.Resources.Reset();
             Looper.Prepare();
@@ -189,6 +190,11 @@ namespace Android.Runtime
             {
                 intent.SetData(uri);
             }
+            else if (record == null && Top != null)
+            {
+                // A tag with no message goes to the app in front.
+                intent.SetComponent(new ComponentName(App, Top.GetType()));
+            }
 
             intent.PutExtra(Android.Nfc.NfcAdapter.ExtraNdefMessages, new IParcelable[] { message });
             intent.PutExtra(Android.Nfc.NfcAdapter.ExtraTag, new Android.Nfc.Tag(message));
@@ -209,6 +215,11 @@ namespace Android.Runtime
         // The activity class an intent names (explicitly, or by the manifest's or attributes' intent filters), or null.
         public static Type ResolveActivity(Intent intent)
         {
+            if (intent.Selector != null)
+            {
+                return ResolveActivity(intent.Selector);
+            }
+
             if (intent.Component != null)
             {
                 return intent.Component.Type ?? FindType(intent.Component.ClassName, typeof(Activity));

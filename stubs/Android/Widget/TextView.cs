@@ -15,6 +15,7 @@ namespace Android.Widget
     public class TextView : View, IInflatable
     {
         private string mText = "";
+        private Java.Lang.ICharSequence mFormatted;
 
         public TextView(Context context) : base(context)
         {
@@ -48,10 +49,15 @@ namespace Android.Widget
             }
         }
 
+        // Styled text (spans) is kept while the text stays the same.
         public Java.Lang.ICharSequence TextFormatted
         {
-            get => new Java.Lang.String(Text);
-            set => Text = value?.ToString();
+            get => mFormatted?.ToString() == Text ? mFormatted : new Java.Lang.String(Text);
+            set
+            {
+                Text = value?.ToString();
+                mFormatted = value;
+            }
         }
 
         public string Hint { get; set; }

@@ -202,7 +202,7 @@ namespace MobileTerminal.Tests.Server
             Assert.Equal(new[] { "Marketing", "Research" }, (await codes.RetrieveAllBillingCodes()).Data.BillingCodes.Select(c => c.Description));
             var children = (await codes.RetrieveAllBillingCodes(2)).Data.BillingCodes.ToList();
             Assert.Equal(new[] { "210", "220" }, children.Select(c => c.Code));
-            Assert.Equal(new[] { "Research", "Laboratory" }, children[0].DescriptionPath);
+            Assert.Equal(new[] { "Research" }, children[0].DescriptionPath);
             Assert.Equal(new long[] { 12 }, (await codes.SearchForBillingCode("FAIR")).Data.BillingCodes.Select(c => c.Id));
 
             Assert.Equal(Result.Succeeded, await codes.SetBillingCodeForJob(1, 21, "Laboratory"));
