@@ -202,7 +202,9 @@ namespace AndroidHost
             }
 
             var name = view.Id > 0 ? Phone.IdName(view.Id) : null;
-            var content = (view as TextView)?.Text ?? (view as ImageView)?.Drawable?.Name;
+            var drawable = (view as ImageView)?.Drawable;
+            var content = (view as TextView)?.Text ?? (drawable is global::Android.Graphics.Drawables.BitmapDrawable shown
+                ? $"bitmap {shown.Bitmap.Width}x{shown.Bitmap.Height}" : drawable?.Name);
             var isRow = view.Parent is RecyclerView || view.Parent is AdapterView;
             if (isRow)
             {
@@ -227,15 +229,20 @@ namespace AndroidHost
             }
         }
 
+        /// <summary>
+        /// The views a touch reaches: the open dialog's own, else the screen's.
+        /// </summary>
+        private static IEnumerable<View> Touchable() =>
+            (Phone.TopDialog != null ? Phone.TopDialog.ContentView : Phone.Screen)?.Descendants() ?? Enumerable.Empty<View>();
+
         private View Find(string idName)
         {
-            var roots = Phone.Dialogs.Select(d => d.ContentView).Where(v => v != null).Reverse().Append(Phone.Screen);
-            return roots.SelectMany(r => r.Descendants())
+            return Touchable()
                        .FirstOrDefault(v => (v.Id > 0 ? Phone.IdName(v.Id) == idName : (v as TextView)?.Text == idName) && IsShown(v))
                    ?? throw new ArgumentException("no view " + idName + " on the screen");
         }
 
-        private View Row(string number) => int.TryParse(number, out var row) && row > 0 && row <= mRows.Count
+        private View Row(string number) => int.TryParse(number, out var row) && row > 0 && row <= mRows.Count && Touchable().Contains(mRows[row - 1])
             ? mRows[row - 1]
             : throw new ArgumentException("no row " + number);
 

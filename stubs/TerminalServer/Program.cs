@@ -174,6 +174,7 @@ namespace TerminalServer
             });
             et.MapGet("/auth/logout", (HttpContext c) =>
             {
+                Console.WriteLine($"Sign-out: {S(c).User?.Username ?? "(no user)"}");
                 S(c).User = null;
                 return Results.Ok();
             });
@@ -335,7 +336,10 @@ namespace TerminalServer
             });
             app.MapPost("/ts/v1/log", async (HttpContext c) =>
             {
-                State.Logs.Add((string)(await Read<JObject>(c))?.GetValue("message", StringComparison.OrdinalIgnoreCase));
+                var log = (string)(await Read<JObject>(c))?.GetValue("message", StringComparison.OrdinalIgnoreCase) ?? "";
+                State.Logs.Add(log);
+                Console.WriteLine($"Log upload: {System.Text.Encoding.UTF8.GetByteCount(log)} bytes, {log.Split('\n', StringSplitOptions.RemoveEmptyEntries).Length} lines, " +
+                                  (log.Contains('\0') ? $"{log.Count(ch => ch == '\0')} NUL characters" : "no NUL"));
                 return Results.Ok();
             });
         }

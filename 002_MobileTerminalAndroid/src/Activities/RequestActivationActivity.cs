@@ -40,6 +40,7 @@ namespace Mobile.Terminal.Android.Activities
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            SuppressRestart = true;
             SetContentView(Resource.Layout.ActivityVerifyAccount);
             Cheeseknife.Inject(this);
         }

@@ -415,7 +415,7 @@ namespace SqtaApi.Client
             {
                 return await func();
             }
-            catch (JsonException)
+            catch (JsonSerializationException)
             {
                 return new RestResponse<T>
                 {
@@ -445,7 +445,7 @@ namespace SqtaApi.Client
             {
                 return await func();
             }
-            catch (JsonException)
+            catch (JsonSerializationException)
             {
                 return new ErrorRestResponse<T, E>
                 {

@@ -86,11 +86,17 @@ namespace Android.Runtime
             appType ??= appAssembly.GetTypes().FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttribute<ApplicationAttribute>() != null) ?? typeof(Application);
             App = (Application)Create(appType);
             App.OnCreate();
+            StartLauncher();
+            Looper.MainLooper.RunQueued();
+        }
+
+        // The launcher activity from the manifest, as the home screen's icon starts it.
+        private static void StartLauncher()
+        {
             var launcher = Manifest.Activities.FirstOrDefault(a => a.Filters.Any(f => f.Actions.Contains(Intent.ActionMain) && f.Categories.Contains(Intent.CategoryLauncher)))?.Type
-                           ?? appAssembly.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
+                           ?? AppAssembly.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
                            ?? throw new InvalidOperationException("The manifest names no launcher activity");
             StartActivity(App, new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher).SetComponent(new ComponentName(App, launcher)).AddFlags(ActivityFlags.NewTask), -1);
-            Looper.MainLooper.RunQueued();
         }
 
         // Creates a Java-bound class through its (IntPtr, JniHandleOwnership) constructor, or its default one.
@@ -155,10 +161,15 @@ namespace Android.Runtime
             }
         }
 
-        // Tapping the app's icon again after Home: the top activity restarts and resumes.
+        // Tapping the app's icon again after Home: the top activity restarts and resumes; with no activity left, the launcher one starts.
         public static void Reopen()
         {
             var top = Top;
+            if (top == null)
+            {
+                StartLauncher();
+            }
+
             if (top?.Stage == Stage.Stopped)
             {
                 top.PerformStart(true);
@@ -451,6 +462,8 @@ namespace Android.Runtime
 
             public List<string> MimeTypes { get; } = new List<string>();
 
+            public List<string> PathPrefixes { get; } = new List<string>();
+
             internal static IntentFilterInfo FromXml(XElement element)
             {
                 var filter = new IntentFilterInfo();
@@ -461,6 +474,7 @@ namespace Android.Runtime
                     Add(filter.Schemes, (string)data.Attribute(A + "scheme"));
                     Add(filter.Hosts, (string)data.Attribute(A + "host"));
                     Add(filter.MimeTypes, (string)data.Attribute(A + "mimeType"));
+                    Add(filter.PathPrefixes, (string)data.Attribute(A + "pathPrefix"));
                 }
 
                 return filter;
@@ -503,7 +517,10 @@ namespace Android.Runtime
                     return Schemes.Count == 0 && MimeTypes.Count == 0;
                 }
 
-                return Schemes.Contains(intent.Data.Scheme) && (Hosts.Count == 0 || Hosts.Contains(intent.Data.Host));
+                // As on Android: "*" takes any host, and a path prefix counts only where the filter gives a host.
+                var host = intent.Data.Host;
+                return Schemes.Contains(intent.Data.Scheme) && (Hosts.Count == 0 || host != null && (Hosts.Contains("*") || Hosts.Contains(host))) &&
+                       (Hosts.Count == 0 || PathPrefixes.Count == 0 || PathPrefixes.Any(p => intent.Data.Path?.StartsWith(p) == true));
             }
         }
     }

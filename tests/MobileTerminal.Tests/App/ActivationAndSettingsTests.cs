@@ -105,6 +105,11 @@ namespace MobileTerminal.Tests.App
             Assert.False(LoggedIn);
             Assert.True(Server.State.Logs.Count > logs);
             Assert.StartsWith("== IdentifyPrinterActivity", Phone.Execute("reopen"));
+
+            // The second upload carries only what was logged since the first.
+            SignIn();
+            Phone.Execute("home");
+            Assert.DoesNotContain('\0', Server.State.Logs.Last());
         }
     }
 }

@@ -62,6 +62,14 @@ namespace MobileTerminal.Tests.App
         }
 
         [Fact]
+        public void LinkOutsideTheAppsPathsDoesNotReachIt()
+        {
+            var screen = Phone.Execute($"open https://127.0.0.1:{Server.Port}/mt");
+            Assert.Contains("No Activity found", screen);
+            Assert.StartsWith("== IdentifyPrinterActivity", screen.Split('\n')[1]);
+        }
+
+        [Fact]
         public void BeaconListShowsTheTerminalAndConnects()
         {
             Phone.Execute($"beacon http://7f000001{Server.Port:x4}65");

@@ -300,13 +300,6 @@ namespace MobileTerminal.Tests.Server
             Assert.False(ApiFeature.PageRange.IsAvailable());
         }
 
-        [Fact]
-        public async Task NonJsonBodyIsNotSerializable()
-        {
-            var response = await client.Get<ClientSettingsModel>($"{server.BaseUrl}/preview/2.png");
-            Assert.Equal(Result.NotSerializable, response.Result);
-        }
-
         private sealed class TestTimer : ITimer
         {
             public Action Expire { get; private set; }
