@@ -36,7 +36,12 @@ namespace MobileTerminal.Tests.App
             var screen = Camera("hello");
             Assert.Contains("[dialog] This QR code does not identify a printer.", screen);
             Assert.Contains("[event] qr_code_scanned is_qr_code_valid=False", screen);
-            Phone.Execute("press ok");
+
+            // A decode still running when the dialog shows may show it once more; each one is dismissed.
+            for (screen = Phone.Execute("wait 2"); screen.Contains("[dialog]");)
+            {
+                screen = Phone.Execute("press ok");
+            }
 
             screen = Camera(Endpoint);
             Assert.StartsWith("== RequestActivationActivity", screen);
