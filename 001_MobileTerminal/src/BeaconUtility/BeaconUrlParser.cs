@@ -40,8 +40,9 @@ namespace MobileTerminal.BeaconUtility
 
                 return $"{transferProtocol}://{ipCharPart1}.{ipCharPart2}.{ipCharPart3}.{ipCharPart4}:{portAsInt}/et/v1/{int.Parse(terminalUniqueId, NumberStyles.HexNumber)}";
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                logEvent?.Invoke($"Beacon frame could not be parsed: {e.Message}", false);
                 return null;
             }
         }

@@ -144,13 +144,14 @@ namespace MobileTerminal.BeaconUtility
                 // Keys are copied to a list first so entries can be removed while iterating.
                 foreach (var key in detectedBeacons.Keys.ToList())
                 {
-                    // An entry with no timestamp is never expired here.
-                    if(timeStamps.ContainsKey(key))
+                    // An entry with no timestamp is never expired here. The timestamp is read in
+                    // one step, as Clear may empty the register between a check and a read.
+                    if(timeStamps.TryGetValue(key, out var timeStamp))
                     {
                         var tempdate = DateTime.UtcNow;
 
                         //time limit for detected beacons
-                        if (TimeSpan.FromTicks(tempdate.Ticks - timeStamps[key]).TotalSeconds >= 30)
+                        if (TimeSpan.FromTicks(tempdate.Ticks - timeStamp).TotalSeconds >= 30)
                         {
                             detectedBeacons.TryRemove(key, out _);
                             timeStamps.TryRemove(key, out _);

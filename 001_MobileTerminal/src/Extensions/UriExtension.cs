@@ -77,10 +77,10 @@ namespace MobileTerminal.Extensions
                 // null.
                 return uri.Query.Remove(0, 1).Split('&').Select(x =>
                 {
-                    var resultArray = x.Split('=');
-                    // Text after a second '=' in a pair is dropped, so a value containing '=' is
-                    // cut short.
-                    return new { Key = resultArray[0], Value = resultArray[1] };
+                    // Only the first '=' splits a pair, and the value is percent-decoded, so an
+                    // encoded address or a code containing '=' arrives whole.
+                    var resultArray = x.Split(new[] { '=' }, 2);
+                    return new { Key = resultArray[0], Value = Uri.UnescapeDataString(resultArray[1]) };
                 }).ToDictionary(o => o.Key, x => x.Value);
             }
             catch

@@ -25,6 +25,9 @@ namespace MobileTerminal.Tests.Unit
         {
             var uri = new Uri("mt://activate?code=abc&certificatesEndpoint=https://h/certs&caFingerprint=AB12");
             Assert.Equal(new ActivationLink("abc", "https://h/certs", "AB12"), uri.ConvertToJsonActivationLink());
+
+            uri = new Uri("mt://activate?code=a%2Bb%3D%3D&certificatesEndpoint=https%3A%2F%2Fh%2Fcerts&caFingerprint=AB%3A12");
+            Assert.Equal(new ActivationLink("a+b==", "https://h/certs", "AB:12"), uri.ConvertToJsonActivationLink());
         }
 
         [Fact]
