@@ -329,7 +329,8 @@ namespace SqtaApi.Client
 
         /// <summary>
         /// Each reply may carry the next token; it replaces the old default header, which then goes
-        /// out on all later requests through this HttpClient.
+        /// out on all later requests through this HttpClient. Replies that arrive together take
+        /// turns, so the header never holds two tokens.
         /// </summary>
         private void SetNextAuthToken(System.Net.Http.Headers.HttpHeaders headers)
         {
@@ -340,12 +341,15 @@ namespace SqtaApi.Client
 
             if (headers.TryGetValues(AuthSqtaTokenHeader, out var authHeaderValues))
             {
-                // Receiving a token counts as activity, so the expiry window starts again.
-                expirationTimer.Restart();
-                sessionExpired = false;
+                lock (httpClient)
+                {
+                    // Receiving a token counts as activity, so the expiry window starts again.
+                    expirationTimer.Restart();
+                    sessionExpired = false;
 
-                httpClient.DefaultRequestHeaders.Remove(AuthSqtaTokenHeader);
-                httpClient.DefaultRequestHeaders.Add(AuthSqtaTokenHeader, authHeaderValues.FirstOrDefault());
+                    httpClient.DefaultRequestHeaders.Remove(AuthSqtaTokenHeader);
+                    httpClient.DefaultRequestHeaders.Add(AuthSqtaTokenHeader, authHeaderValues.FirstOrDefault());
+                }
             }
         }
 

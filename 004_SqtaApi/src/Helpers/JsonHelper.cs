@@ -26,6 +26,11 @@ namespace SqtaApi.Helpers
             object existingValue,
             JsonSerializer serializer)
         {
+            if (reader.TokenType == JsonToken.Null)
+            {
+                return null;
+            }
+
             // The whole object is loaded first, so Create can inspect fields such as "type" before
             // anything is populated.
             JObject jsonObject = JObject.Load(reader);

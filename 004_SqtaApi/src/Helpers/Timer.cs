@@ -54,11 +54,14 @@ namespace SqtaApi.Helpers
 
         async Task RunTimer()
         {
+            // Each loop keeps its own token, so a loop that Stop or Restart cancelled ends without
+            // firing.
+            var token = tokenSource.Token;
             while (timerRunning)
             {
-                await Task.Delay(Interval, tokenSource.Token);
+                await Task.Delay(Interval, token);
                 // Checked again after the delay because Stop may have been called meanwhile.
-                if (timerRunning)
+                if (timerRunning && !token.IsCancellationRequested)
                 {
                     Callback.Invoke();
                     // Stopping after the callback is what makes the timer fire only once.

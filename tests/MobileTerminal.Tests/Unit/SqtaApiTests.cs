@@ -8,6 +8,7 @@ using Newtonsoft.Json;
 using SqtaApi.Client;
 using SqtaApi.Compatibility;
 using SqtaApi.Helpers;
+using SqtaApi.Models.Authentication;
 using SqtaApi.Models.Jobs;
 using SqtaApi.Settings;
 using Xunit;
@@ -51,6 +52,13 @@ namespace MobileTerminal.Tests.Unit
         public void SettingsRefuseEmptyOrIncompleteJson(string json)
         {
             Assert.Null(new ServiceSettingsProvider().ResolveEndpoint(json));
+        }
+
+        [Fact]
+        public void EqualCredentialsAreFoundInASet()
+        {
+            Credentials Alice() => new Credentials { Username = "alice", Password = "pw", Pin = "1234", CardActivationCode = "c1" };
+            Assert.Contains(Alice(), new HashSet<Credentials> { Alice() });
         }
 
         [Fact]

@@ -34,9 +34,9 @@ namespace SqtaApi.Models.Authentication
 
         public override int GetHashCode()
         {
-            // The ?? applies to the whole product, so any null field makes the result 1.
-            return base.GetHashCode()
-                * Username?.GetHashCode()
+            // Built from fields alone, so equal credentials hash alike. The ?? applies to the
+            // whole product, so any null field makes the result 1.
+            return Username?.GetHashCode()
                 * Password?.GetHashCode()
                 * Pin?.GetHashCode()
                 * CardActivationCode?.GetHashCode() ?? 1;
