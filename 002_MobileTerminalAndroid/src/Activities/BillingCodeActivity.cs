@@ -296,10 +296,10 @@ namespace Mobile.Terminal.Android.Activities
 
         public void OpenChild(BillingCodeModel billingCode, int searchLevel = 0)
         {
-            // Opening a child collapses the search through the toolbar update, and that collapse
-            // must not send the user back to the root.
+            // Opening a child collapses an expanded search through the toolbar update, and that
+            // collapse must not send the user back to the root nor start a search.
             mShouldDisplayRoot = false;
-            mSearchViewQueryChanged = true;
+            mSearchViewQueryChanged = mSearchIsExpanded;
 
             // The breadcrumb path is the ancestors plus this code's own description; a null
             // ancestor list gives a one-item path.

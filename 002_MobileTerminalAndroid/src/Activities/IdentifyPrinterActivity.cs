@@ -145,21 +145,25 @@ namespace Mobile.Terminal.Android.Activities
 
             mViewPager.Adapter = mPagerAdapter = new IdentifyPrinterAdapter(SupportFragmentManager);
             mQrFragment = (IViewPagerFragmentLifecycle) mPagerAdapter.GetItem(0);
-            mViewPager.PageSelected += (sender, args) =>
+            // The pager outlives each resume, so its handler is added on the first one only.
+            if (mFirstTimeResume)
             {
-                if (args.Position == 0)
+                mViewPager.PageSelected += (sender, args) =>
                 {
-                    mQrButtonUnderline.Visibility = ViewStates.Visible;
-                    mBeaconButtonUnderline.Visibility = ViewStates.Invisible;
-                    mQrFragment.OnResumeFragment();
-                }
-                else
-                {
-                    mQrButtonUnderline.Visibility = ViewStates.Invisible;
-                    mBeaconButtonUnderline.Visibility = ViewStates.Visible;
-                    mQrFragment.OnPauseFragment();
-                }
-            };
+                    if (args.Position == 0)
+                    {
+                        mQrButtonUnderline.Visibility = ViewStates.Visible;
+                        mBeaconButtonUnderline.Visibility = ViewStates.Invisible;
+                        mQrFragment.OnResumeFragment();
+                    }
+                    else
+                    {
+                        mQrButtonUnderline.Visibility = ViewStates.Invisible;
+                        mBeaconButtonUnderline.Visibility = ViewStates.Visible;
+                        mQrFragment.OnPauseFragment();
+                    }
+                };
+            }
             ResetBeaconAnimation();
 
             mBeaconStorage = new PersistentBeaconStorage();
@@ -176,6 +180,8 @@ namespace Mobile.Terminal.Android.Activities
 
             if (Intent.ActionView == Intent.Action)
             {
+                // A link is handled once, so a later resume does not run an activation again.
+                Intent.SetAction("torletec");
                 jsonEndpoint = await HandleUri(Intent.Data);
             }
 
@@ -408,7 +414,7 @@ namespace Mobile.Terminal.Android.Activities
 
                 if (activation != null)
                 {
-                    dialog.Hide();
+                    dialog.Dismiss();
                     await ActivateMobileTerminal(activation, false);
                     return;
                 }
@@ -418,7 +424,7 @@ namespace Mobile.Terminal.Android.Activities
                     {
                         ShowDifferentSafeQDialog();
                     }
-                    dialog.Hide();
+                    dialog.Dismiss();
                     return;
                 }
                 else
@@ -427,7 +433,7 @@ namespace Mobile.Terminal.Android.Activities
                 }
             }
 
-            dialog.Hide();
+            dialog.Dismiss();
         }
 
         private MaterialDialog ShowConnectingDialog()
@@ -463,6 +469,8 @@ namespace Mobile.Terminal.Android.Activities
 
             if (!SetupEndpoint(dataType, json))
             {
+                // No dialog follows, so the screen takes the next endpoint at once.
+                HandleDialogClose();
                 return false;
             }
 
@@ -638,6 +646,7 @@ namespace Mobile.Terminal.Android.Activities
                 {
                     case MobileActivationStatus.BadRequest:
                         CredentialsStore.DeleteActivationCode(this);
+                        ShowErrorDialog(GetString(Resource.String.terminal_activation_fail_text));
                         break;
                     case MobileActivationStatus.ActivationFailed:
                         ShowErrorDialog(GetString(Resource.String.terminal_activation_fail_invalid_user_state),
@@ -664,12 +673,12 @@ namespace Mobile.Terminal.Android.Activities
                 .SetTitle(GetString(Resource.String.activation_successful_title))
                 .SetMessage(GetString(Resource.String.activation_successful_text))
                 .SetCancelable(false)
-                .SetNegativeButton(GetString(Resource.String.got_it), (a, c) =>
+                .SetNegativeButton(GetString(Resource.String.got_it), async (a, c) =>
                 {
                     HandleDialogClose();
-                    if (!fromActivationLink)
+                    if (!fromActivationLink && !await Login(CredentialsStore.GetToken(this)))
                     {
-                        Login(CredentialsStore.GetToken(this));
+                        ShowDifferentSafeQDialog();
                     }
                 }).Create();
 

@@ -1,5 +1,6 @@
 using Android.Content;
 using Android.Support.V4.App;
+using Android.Views;
 using Java.Lang;
 using System;
 using System.Collections.Generic;
@@ -42,6 +43,17 @@ namespace Mobile.Terminal.Android.Adapters
                 default:
                     return GetRecyclerFragment(PrintFolder.Waiting);
             }
+        }
+
+        /// <summary>
+        /// After the activity is recreated the fragment manager hands back the tab fragment it
+        /// restored, without GetItem; that fragment is the one on screen, so it is cached instead.
+        /// </summary>
+        public override Java.Lang.Object InstantiateItem(ViewGroup container, int position)
+        {
+            var fragment = (PrintJobRecyclerViewFragment)base.InstantiateItem(container, position);
+            mFragmentDictionary[position == 1 ? PrintFolder.Printed : position == 2 ? PrintFolder.Favorite : PrintFolder.Waiting] = fragment;
+            return fragment;
         }
 
         public override ICharSequence GetPageTitleFormatted(int position)

@@ -236,14 +236,25 @@ namespace Mobile.Terminal.Android.Adapters
             var itemHolder = new IncompatibleItemViewHolder(itemView);
             itemView.Click += (sender, args) =>
             {
-                // These handlers do not check for -1, so a tap during a removal animation can
-                // index out of range.
-                mAdapterHandler.ShowIncompatibleAlertDialog(mJobs[itemHolder.AdapterPosition]);
+                // As for compatible rows, a tap during a removal animation (position -1) is ignored.
+                int position = itemHolder.AdapterPosition;
+                if (position == -1)
+                {
+                    return;
+                }
+
+                mAdapterHandler.ShowIncompatibleAlertDialog(mJobs[position]);
             };
 
             itemView.LongClick += (sender, args) =>
             {
-                mAdapterHandler.ShowJobContextMenu(mJobs[itemHolder.AdapterPosition]);
+                int position = itemHolder.AdapterPosition;
+                if (position == -1)
+                {
+                    return;
+                }
+
+                mAdapterHandler.ShowJobContextMenu(mJobs[position]);
             };
 
             return itemHolder;
@@ -254,7 +265,7 @@ namespace Mobile.Terminal.Android.Adapters
             if (data == null)
             {
                 mJobs.Clear();
-                CheckEmptyView();
+                NotifyDataSetChanged();
                 return;
             }
 
@@ -332,10 +343,14 @@ namespace Mobile.Terminal.Android.Adapters
 
         private void UpdateChangedRows(JobModel[] data)
         {
-            // A fallback for any remaining mismatch in order, length or favourite flag. It
-            // replaces the whole list and reloads every row, dropping the row-level animations.
+            // A fallback for any remaining mismatch in order, length, favourite flag or what a row
+            // shows. It replaces the whole list and reloads every row, dropping the row-level
+            // animations.
             if (data.Length != mJobs.Count
-                || data.Where((job, index) => job.Id != mJobs[index].Id || job.IsFavorite != mJobs[index].IsFavorite).Any())
+                || data.Where((job, index) => job.Id != mJobs[index].Id || job.IsFavorite != mJobs[index].IsFavorite
+                    || job.Title != mJobs[index].Title || job.Owner != mJobs[index].Owner
+                    || job.AcceptedAt != mJobs[index].AcceptedAt
+                    || job.CompatibleWithDevice != mJobs[index].CompatibleWithDevice).Any())
             {
                 mJobs.Clear();
                 mJobs.AddRange(data);

@@ -68,6 +68,17 @@ namespace Mobile.Terminal.Android.Fragments
 		}
 
 		/// <summary>
+		/// The destroyed view's container lets its items go, so a later ShowMenu queues new items
+		/// for the next view.
+		/// </summary>
+		public override void OnDestroyView()
+		{
+			mContent?.RemoveAllViews();
+			mContent = null;
+			base.OnDestroyView();
+		}
+
+		/// <summary>
 		/// Runs once: the listener removes itself first so later layouts do not measure again or
 		/// restart the fade.
 		/// </summary>

@@ -579,6 +579,9 @@ namespace Mobile.Terminal.Android.Fragments
             {
                 Activity?.RunOnUiThread(() =>
                 {
+                    mSwipeList.Refreshing = false;
+                    mSwipeEmpty.Refreshing = false;
+                    mAdapter.Loading = false;
                     logger.Error($"Error while loading jobs");
                     ShowErrorDialog(jobsResult.Result);
                 });

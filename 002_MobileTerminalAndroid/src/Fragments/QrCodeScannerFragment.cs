@@ -175,23 +175,26 @@ namespace Mobile.Terminal.Android.Fragments
             }
 
             // Further codes are ignored until ProcessSqtaJson has finished. OnResume also resets
-            // this flag.
-            if (!mWasScanned)
+            // this flag. The lock makes its check and set one step, as two decodes may end at once.
+            lock (mReader)
             {
-                //Just to not to process codes just after they were already scanned              
-                mWasScanned = true;
-                //ViewPager has to be scrolled to next fragment on UI thread
-                Activity?.RunOnUiThread((async () =>
+                if (!mWasScanned)
                 {
-                    // OnDetach sets this to null, so a callback queued before detaching skips
-                    // processing.
-                    if (mJsonConsumer != null)
+                    //Just to not to process codes just after they were already scanned              
+                    mWasScanned = true;
+                    //ViewPager has to be scrolled to next fragment on UI thread
+                    Activity?.RunOnUiThread((async () =>
                     {
-                        mAnalytics.LogEvent(new QrCodeScannedEvent(true));
-                        await mJsonConsumer.ProcessSqtaJson(result.Text);
-                        mWasScanned = false;
-                    }
-                }));
+                        // OnDetach sets this to null, so a callback queued before detaching skips
+                        // processing.
+                        if (mJsonConsumer != null)
+                        {
+                            mAnalytics.LogEvent(new QrCodeScannedEvent(true));
+                            await mJsonConsumer.ProcessSqtaJson(result.Text);
+                            mWasScanned = false;
+                        }
+                    }));
+                }
             }
         }
 

@@ -39,8 +39,7 @@ namespace Mobile.Terminal.Android.Utilities
 
                 logger.Info($"Ending logging session on Device [{Environment.MachineName}]");
 
-                // Throws if the main log is missing, so a leftover temp file alone ends in the
-                // catch and returns false.
+                // A missing main log adds nothing, so a leftover temp file alone is still sent.
                 await CopyLogs(logPath, logTempPath);
 
                 string tempLog;
@@ -70,13 +69,16 @@ namespace Mobile.Terminal.Android.Utilities
         }
 
         /// <summary>
-        /// FileMode.Create replaces any earlier temp file, so unsent logs from a failed upload are
-        /// lost. The main log is cleared only after the copy finishes.
+        /// FileMode.Append keeps any earlier temp file, so unsent logs from a failed upload go out
+        /// with the new ones. The main log is cleared only after the copy finishes.
         /// </summary>
         private static async Task CopyLogs(string logPath, string logTempPath)
         {
+            if (!File.Exists(logPath))
+                return;
+
             using (Stream reader = File.OpenRead(logPath))
-            using (FileStream writer = new FileStream(logTempPath, FileMode.Create, FileAccess.Write, FileShare.None))
+            using (FileStream writer = new FileStream(logTempPath, FileMode.Append, FileAccess.Write, FileShare.None))
             {
                 await reader.CopyToAsync(writer);
             }

@@ -64,6 +64,12 @@ namespace EstimoteSdk.Service
             });
         }
 
+        public void Disconnect()
+        {
+            StopEddystoneScanning();
+            mConnected = false;
+        }
+
         public void StartEddystoneScanning()
         {
             lock (sScanning)

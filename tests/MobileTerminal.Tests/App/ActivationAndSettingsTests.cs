@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Android.Content;
 using Android.Preferences;
@@ -106,10 +107,12 @@ namespace MobileTerminal.Tests.App
             Assert.True(Server.State.Logs.Count > logs);
             Assert.StartsWith("== IdentifyPrinterActivity", Phone.Execute("reopen"));
 
-            // The second upload carries only what was logged since the first.
+            // The second upload carries only what was logged since the first, and what an upload that failed left.
             SignIn();
+            File.WriteAllText(Path.Combine(Android.Runtime.Phone.App.CacheDir.AbsolutePath, "mobile_temp.log"), "unsent line\n");
             Phone.Execute("home");
             Assert.DoesNotContain('\0', Server.State.Logs.Last());
+            Assert.StartsWith("unsent line", Server.State.Logs.Last());
         }
     }
 }

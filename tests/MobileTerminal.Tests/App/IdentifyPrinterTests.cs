@@ -56,6 +56,12 @@ namespace MobileTerminal.Tests.App
             Assert.StartsWith("== RequestActivationActivity", Phone.Execute("nfc application/com.torletec.mobileterminal.nfc " + Endpoint));
             Phone.Execute("back");
             Assert.StartsWith("== RequestActivationActivity", Phone.Execute("nfc uri safeq:" + Endpoint));
+
+            // A tag that starts the app but holds no endpoint leaves it ready for the next one.
+            Phone.Execute("back");
+            Phone.Execute("back");
+            Assert.DoesNotContain("nfc_overlay", Phone.Execute("nfc application/com.torletec.mobileterminal.nfc none"));
+            Assert.StartsWith("== RequestActivationActivity", Phone.Execute("invoke StartWithCustomUri " + StartLink()));
         }
 
         [Fact]
@@ -115,6 +121,11 @@ namespace MobileTerminal.Tests.App
             Phone.Execute("back");
             var screen = Phone.Execute("open " + ActivationLink("alice@example.com").Replace("code=", "code=x"));
             Assert.Contains("[dialog] Activation failed", screen);
+
+            // The link is not run again when the app comes back.
+            Phone.Execute("press got it");
+            Phone.Execute("home");
+            Assert.DoesNotContain("[dialog]", Phone.Execute("reopen"));
         }
 
         [Fact]

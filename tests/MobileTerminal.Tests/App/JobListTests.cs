@@ -1,6 +1,12 @@
 using System;
 using System.Linq;
+using Android.Support.V4.View;
+using Android.Support.V4.Widget;
+using Android.Support.V7.Widget;
+using Android.Widget;
+using Mobile.Terminal.Android;
 using Mobile.Terminal.Android.Activities;
+using Mobile.Terminal.Android.Adapters;
 using Mobile.Terminal.Android.Fragments;
 using Mobile.Terminal.Android.Utilities;
 using SqtaApi.Models.Jobs;
@@ -100,7 +106,48 @@ namespace MobileTerminal.Tests.App
             SignIn();
             Server.State.Sessions.Clear();
             Assert.Contains("[dialog] Server not reachable", Phone.Execute("refresh"));
+            Assert.DoesNotContain(Android.Runtime.Phone.Screen.Descendants().OfType<SwipeRefreshLayout>(), swipe => swipe.Refreshing);
             Assert.StartsWith("== IdentifyPrinterActivity", Phone.Execute("press OK"));
+        }
+
+        [Fact]
+        public void AListWithNoJobsLeavesNoRows()
+        {
+            SignIn();
+            var list = Android.Runtime.Phone.Top.FindViewById<RecyclerView>(Resource.Id.Job_fragment_layout_recyclerview_jobs);
+            Android.Runtime.Phone.Top.RunOnUiThread(() => ((JobRecyclerViewAdapter) list.GetAdapter()).ReplaceData(null));
+            Assert.DoesNotContain("#1", Phone.Execute("wait 0"));
+        }
+
+        /// <summary>
+        /// A recreated activity's pager adapter meets the tab fragments that the fragment manager restored.
+        /// </summary>
+        [Fact]
+        public void ARecreatedPagerCountsTheSelectionOnScreen()
+        {
+            SignIn();
+            Phone.Execute("row 3");
+            var main = (MainActivity) Android.Runtime.Phone.Top;
+            var type = typeof(MainActivity).Assembly.GetType("Mobile.Terminal.Android.Adapters.CategoryFragmentPagerAdapter");
+            var adapter = (PagerAdapter) Activator.CreateInstance(type, main.SupportFragmentManager, main);
+            main.RunOnUiThread(() => main.FindViewById<ViewPager>(Resource.Id.view_pager).Adapter = adapter);
+            Phone.Execute("wait 0");
+
+            var counts = new object[] { 0, 0, 0 };
+            type.GetMethod("GetSelectedCount").Invoke(adapter, counts);
+            Assert.Equal(1, counts[1]);
+        }
+
+        [Fact]
+        public void AnOverflowMenuShownAgainShowsItsNewItems()
+        {
+            SignIn();
+            var main = (MainActivity) Android.Runtime.Phone.Top;
+            var menu = new OverFlowMenuFragment();
+            main.RunOnUiThread(() => menu.ShowMenu(main, new TextView(main) { Text = "first" }));
+            Phone.Execute("back");
+            main.RunOnUiThread(() => menu.ShowMenu(main, new TextView(main) { Text = "second" }));
+            Assert.Contains("\"second\"", Phone.Execute("wait 0"));
         }
 
         [Fact]

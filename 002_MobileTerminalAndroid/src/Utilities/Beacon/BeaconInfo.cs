@@ -21,11 +21,10 @@ namespace Mobile.Terminal.Android.Utilities.Beacon
 
         public int CompareTo(BeaconInfo other)
         {
-            // If both sides lack terminal information this returns 1 in both directions, which is
-            // not a consistent ordering.
+            // Two items without terminal information are equal.
             if (TerminalInformation == null)
             {
-                return 1;
+                return other.TerminalInformation == null ? 0 : 1;
             }
 
             if (other.TerminalInformation == null)

@@ -178,9 +178,14 @@ namespace Mobile.Terminal.Android.Utilities.Beacon
 			}
 		}
 
+		/// <summary>
+		/// Undoes StartScanning, so the next start subscribes and connects once again.
+		/// </summary>
 		public void StopScanning()
 		{
 			mBeaconManager.StopEddystoneScanning();
+			mBeaconManager.Eddystone -= EddystoneFound;
+			mBeaconManager.Disconnect();
 		}
 
         private static void LogEvent(string message, bool infoLevel)
