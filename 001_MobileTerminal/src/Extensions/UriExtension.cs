@@ -42,7 +42,7 @@ namespace MobileTerminal.Extensions
         /// <summary>
         /// Returns null when code, certificatesEndpoint or caFingerprint is absent from the query.
         /// </summary>
-        public static ActivationLink ConvertToJsonActivationLink(this Uri uri)
+        public static ActivationLink ConvertToActivationLink(this Uri uri)
         {
             var values = uri.ParseUriValues();
 
@@ -53,11 +53,11 @@ namespace MobileTerminal.Extensions
 
             try
             {
-                var codeStrig = values["code"];
+                var codeString = values["code"];
                 var certificatesEndpointString = values["certificatesEndpoint"];
                 var caFingerprint = values["caFingerprint"];
 
-                return new ActivationLink(codeStrig, certificatesEndpointString, caFingerprint);
+                return new ActivationLink(codeString, certificatesEndpointString, caFingerprint);
             }
             catch (KeyNotFoundException)
             {

@@ -237,7 +237,7 @@ namespace Mobile.Terminal.Android.Activities
                 return;
             }
 
-            var activationLink = new System.Uri(uri.ToString()).ConvertToJsonActivationLink();
+            var activationLink = new System.Uri(uri.ToString()).ConvertToActivationLink();
             CredentialsStore.SaveActivationCode(this, activationLink.ActivationCode);
             if (await CheckSqtaStatus(SqtaSettings.EndpointType.Json,
                 mSharedPreferences.GetString("Mobile.Terminal.Android.Utilities.ACTIVATION_ENDPOINT", null)))

@@ -75,7 +75,7 @@ namespace MobileTerminal.Tests.Server
         {
             var activation = new MobileTerminalActivationService(client, settings);
             await activation.RequestMobileTerminalActivationCode(email);
-            string code = new Uri(server.State.Mails.Last().Split(' ').Last()).ConvertToJsonActivationLink().ActivationCode;
+            string code = new Uri(server.State.Mails.Last().Split(' ').Last()).ConvertToActivationLink().ActivationCode;
             return (await activation.ActivateMobileTerminal(code, "phone")).Data.MobileTerminalToken;
         }
 
@@ -122,7 +122,7 @@ namespace MobileTerminal.Tests.Server
             var activation = new MobileTerminalActivationService(client, settings);
             var request = await activation.RequestMobileTerminalActivationCode("alice@example.com");
             Assert.Equal(MobileActivationCodeRequestStatus.ActivationCodeSent, request.Data.ActivationCodeStatus);
-            var link = new Uri(server.State.Mails.Single().Split(' ').Last()).ConvertToJsonActivationLink();
+            var link = new Uri(server.State.Mails.Single().Split(' ').Last()).ConvertToActivationLink();
 
             Assert.NotNull((await activation.ActivateMobileTerminal(link.ActivationCode, "phone")).Data.MobileTerminalToken);
             var again = await activation.ActivateMobileTerminal(link.ActivationCode, "phone");

@@ -24,10 +24,10 @@ namespace MobileTerminal.Tests.Unit
         public void QueryBecomesActivationLink()
         {
             var uri = new Uri("mt://activate?code=abc&certificatesEndpoint=https://h/certs&caFingerprint=AB12");
-            Assert.Equal(new ActivationLink("abc", "https://h/certs", "AB12"), uri.ConvertToJsonActivationLink());
+            Assert.Equal(new ActivationLink("abc", "https://h/certs", "AB12"), uri.ConvertToActivationLink());
 
             uri = new Uri("mt://activate?code=a%2Bb%3D%3D&certificatesEndpoint=https%3A%2F%2Fh%2Fcerts&caFingerprint=AB%3A12");
-            Assert.Equal(new ActivationLink("a+b==", "https://h/certs", "AB:12"), uri.ConvertToJsonActivationLink());
+            Assert.Equal(new ActivationLink("a+b==", "https://h/certs", "AB:12"), uri.ConvertToActivationLink());
         }
 
         [Fact]
@@ -35,7 +35,7 @@ namespace MobileTerminal.Tests.Unit
         {
             var uri = new Uri("mt://link?ip=10.0.0.1&port=8080&code=abc&caFingerprint=AB12");
             Assert.Null(uri.ConvertToJsonEndpoint());
-            Assert.Null(uri.ConvertToJsonActivationLink());
+            Assert.Null(uri.ConvertToActivationLink());
         }
 
         [Theory]
