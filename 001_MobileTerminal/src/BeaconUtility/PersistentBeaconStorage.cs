@@ -148,10 +148,8 @@ namespace MobileTerminal.BeaconUtility
                     // one step, as Clear may empty the register between a check and a read.
                     if(timeStamps.TryGetValue(key, out var timeStamp))
                     {
-                        var tempdate = DateTime.UtcNow;
-
                         //time limit for detected beacons
-                        if (TimeSpan.FromTicks(tempdate.Ticks - timeStamp).TotalSeconds >= 30)
+                        if (TimeSpan.FromTicks(DateTime.UtcNow.Ticks - timeStamp).TotalSeconds >= 30)
                         {
                             detectedBeacons.TryRemove(key, out _);
                             timeStamps.TryRemove(key, out _);

@@ -112,7 +112,7 @@ namespace MobileTerminal.SharedLocalization
         }
 
         /// <summary>
-        /// LongEdge and ShortEdge sit beside Top, Left and Right as separate values with their own
+        /// Longedge and Shortedge sit beside Top, Left and Right as separate values with their own
         /// strings.
         /// </summary>
         public static string GetBindingString(this Binding binding)
