@@ -133,7 +133,7 @@ namespace Mobile.Terminal.Android.Activities
                     return;
                 }
 
-            mAnalytics.LogEvent<PrintJobPrinterFromDetailScreenEvent>();
+            mAnalytics.LogEvent<PrintJobPrintedFromDetailScreenEvent>();
 
             SendJobPrinted(mJobId);
         }
