@@ -182,7 +182,7 @@ namespace Mobile.Terminal.Android
             // This runs after the try/catch, so the logged-in flag is cleared even when logout or
             // the log upload throws. ConfigureAwait(false) above means this line may run off the
             // UI thread.
-            mSharedPreferences.Edit().PutBoolean("Mobile.Terminal.Android.Activities.LoginActivity.LOGGED_IN", false).Commit();
+            mSharedPreferences.Edit().PutBoolean(Constants.LOGGED_IN, false).Commit();
                                           
         }
 
@@ -200,10 +200,10 @@ namespace Mobile.Terminal.Android
 
             string appVersion = PackageManager.GetPackageInfo(Context.PackageName, 0)?.VersionName;
             // User-Agent is sent as "MobileTerminal/<app version> Android/<OS version>".
-            ProductInfoHeaderValue MobileTerminal = new ProductInfoHeaderValue("MobileTerminal", appVersion);
-            ProductInfoHeaderValue OS = new ProductInfoHeaderValue("Android", CrossDeviceInfo.Current.Version);
-            client.DefaultRequestHeaders.UserAgent.Add(MobileTerminal);
-            client.DefaultRequestHeaders.UserAgent.Add(OS);
+            ProductInfoHeaderValue mobileTerminalProduct = new ProductInfoHeaderValue("MobileTerminal", appVersion);
+            ProductInfoHeaderValue osProduct = new ProductInfoHeaderValue("Android", CrossDeviceInfo.Current.Version);
+            client.DefaultRequestHeaders.UserAgent.Add(mobileTerminalProduct);
+            client.DefaultRequestHeaders.UserAgent.Add(osProduct);
 
             var restClient = new RestClient(client, true)
             {

@@ -102,7 +102,7 @@ namespace Mobile.Terminal.Android.Adapters
 			var builder = new SpannableStringBuilder(text);
 			foreach (int index in indexes)
 			{
-				var backgroundColor = (int)ContextCompat.GetColor(global::Android.App.Application.Context, Resource.Color.highlight_color);
+				var backgroundColor = ContextCompat.GetColor(global::Android.App.Application.Context, Resource.Color.highlight_color);
 				builder.SetSpan(new BackgroundColorSpan(new Color(backgroundColor)), index, index + pattern.Length, SpanTypes.ExclusiveExclusive);
 			}
 

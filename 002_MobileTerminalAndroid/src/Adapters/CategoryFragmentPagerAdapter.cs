@@ -78,11 +78,11 @@ namespace Mobile.Terminal.Android.Adapters
         /// Goes through GetItem, so it reads the cached fragment for the tab. The out values are
         /// the selected job count and the total number of jobs.
         /// </summary>
-        public void GetSelectedCount(int position, out int countInfo, out int totalItemCount)
+        public void GetSelectedCount(int position, out int selectedCount, out int totalItemCount)
         {
             var fragment = (PrintJobRecyclerViewFragment)GetItem(position);
 
-            countInfo = fragment.JobSelectedCount;
+            selectedCount = fragment.JobSelectedCount;
             totalItemCount = fragment.JobsTotal;
         }
 

@@ -53,13 +53,13 @@ namespace Mobile.Terminal.Android.Adapters
         /// <param name="objectValue">value</param>
         public override int GetItemPosition(Java.Lang.Object objectValue)
         {
-            // With the beacon page hidden, everything except the page at position 0 reports -2,
+            // With the beacon page hidden, everything except the page at position 0 reports PositionNone,
             // which the pager takes as "no longer present" and removes; otherwise the base answer
             // is returned.
             int returnValue = base.GetItemPosition(objectValue);
             if (!mBeaconVisible)
             {
-                return returnValue == 0 ? 0 : -2;
+                return returnValue == 0 ? 0 : PositionNone;
             }
 
             return returnValue;

@@ -1,4 +1,5 @@
 using System;
+using Android.Content;
 using Android.Support.V7.Widget;
 using Android.Views;
 using System.Collections.Generic;
@@ -78,7 +79,7 @@ namespace Mobile.Terminal.Android.Adapters
 
         public JobRecyclerViewAdapter(IListHandler handler)
         {
-            mInflater = (LayoutInflater)handler.Context.GetSystemService("layout_inflater");
+            mInflater = (LayoutInflater)handler.Context.GetSystemService(Context.LayoutInflaterService);
             mAdapterHandler = handler;
         }
 
@@ -185,7 +186,7 @@ namespace Mobile.Terminal.Android.Adapters
                 // AdapterPosition is -1 (NO_POSITION) while the row is being removed or before
                 // layout. Without this check, a tap during an animation would index mJobs with -1.
                 int position = itemHolder.AdapterPosition;
-                if (position == -1)
+                if (position == RecyclerView.NoPosition)
                 {
                     return;
                 }
@@ -196,7 +197,7 @@ namespace Mobile.Terminal.Android.Adapters
             itemView.LongClick += (sender, args) =>
             {
                 int position = itemHolder.AdapterPosition;
-                if (position == -1)
+                if (position == RecyclerView.NoPosition)
                 {
                     return;
                 }
@@ -207,7 +208,7 @@ namespace Mobile.Terminal.Android.Adapters
             itemHolder.InfoButton.Click += (sender, e) =>
             {
                 int position = itemHolder.AdapterPosition;
-                if (position == -1)
+                if (position == RecyclerView.NoPosition)
                 {
                     return;
                 }
@@ -218,7 +219,7 @@ namespace Mobile.Terminal.Android.Adapters
             itemHolder.Favorite.Click += (sender, e) =>
             {
                 int position = itemHolder.AdapterPosition;
-                if (position == -1)
+                if (position == RecyclerView.NoPosition)
                 {
                     return;
                 }
@@ -238,7 +239,7 @@ namespace Mobile.Terminal.Android.Adapters
             {
                 // As for compatible rows, a tap during a removal animation (position -1) is ignored.
                 int position = itemHolder.AdapterPosition;
-                if (position == -1)
+                if (position == RecyclerView.NoPosition)
                 {
                     return;
                 }
@@ -249,7 +250,7 @@ namespace Mobile.Terminal.Android.Adapters
             itemView.LongClick += (sender, args) =>
             {
                 int position = itemHolder.AdapterPosition;
-                if (position == -1)
+                if (position == RecyclerView.NoPosition)
                 {
                     return;
                 }
@@ -394,8 +395,8 @@ namespace Mobile.Terminal.Android.Adapters
                 SelectedItems.Add(jobId);
             }
 
-            int changedJob = mJobs.FindIndex(job => job.Id == jobId);
-            NotifyItemChanged(changedJob);
+            int updateRow = mJobs.FindIndex(job => job.Id == jobId);
+            NotifyItemChanged(updateRow);
 
             mAdapterHandler.NotifySelectionChanged();
         }

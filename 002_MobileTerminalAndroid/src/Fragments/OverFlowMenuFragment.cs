@@ -89,7 +89,7 @@ namespace Mobile.Terminal.Android.Fragments
 
 			var vto = View.ViewTreeObserver;
 
-			if ((int)Build.VERSION.SdkInt < 16)
+			if (Build.VERSION.SdkInt < BuildVersionCodes.JellyBean)
 			{
 				vto.RemoveGlobalOnLayoutListener(this);
 			}

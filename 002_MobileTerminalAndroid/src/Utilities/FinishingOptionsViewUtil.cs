@@ -32,7 +32,7 @@ namespace Mobile.Terminal.Android.Utilities
                     arrow.StartAnimation(
                         AnimationUtils.LoadAnimation(context, Resource.Animation.FinishingOptionsCloseArrow));
                     container.Visibility = ViewStates.Gone;
-                    PerformAnimationHeight(description, 500, false);
+                    PerformAlphaAnimation(description, 500, false);
                     finishingOptionView.Selected = false;
                     closeAction?.Invoke();
                 }
@@ -44,7 +44,7 @@ namespace Mobile.Terminal.Android.Utilities
                         AnimationUtils.LoadAnimation(context, Resource.Animation.FinishingOptionsOpenArrow));
                     container.Visibility = ViewStates.Visible;
 
-                    PerformAnimationHeight(description, 500, true);
+                    PerformAlphaAnimation(description, 500, true);
                     // Scrolls the option's top into view while the panel opens; the 100 ms delay
                     // lets the opening start first.
                     ObjectAnimator animation = ObjectAnimator.OfInt(scrollView, "scrollY",
@@ -59,10 +59,10 @@ namespace Mobile.Terminal.Android.Utilities
         }
 
         /// <summary>
-        /// Despite the name, this animates alpha, not height: showing fades the view from 1 to 0
+        /// Animates alpha: showing fades the view from 1 to 0
         /// and hiding fades it from 0 to 1.
         /// </summary>
-        public static void PerformAnimationHeight(View view, long duration, bool show)
+        public static void PerformAlphaAnimation(View view, long duration, bool show)
         {
             var animation =
                 ObjectAnimator.OfFloat(view, "alpha", show ? new[] {1.0f, 0.0f} : new[] {0.0f, 1.0f});
@@ -98,7 +98,7 @@ namespace Mobile.Terminal.Android.Utilities
             inputField.Text = initialCount.ToString();
             // The bounds watcher is the only place that reports the count; the plus and minus
             // buttons just rewrite the text and let it fire.
-            SetUpEditTextBoundsWatcher(inputField, 1, 65535, callback);
+            SetUpEditTextBoundsWatcher(inputField, 1, ushort.MaxValue, callback);
             inputField.FocusChange += (sender, args) =>
             {
                 if (args.HasFocus)
@@ -133,7 +133,7 @@ namespace Mobile.Terminal.Android.Utilities
                     if (!ushort.TryParse(inputField.Text, out count)) return;
 
                     // Stops at ushort.MaxValue so ++ cannot wrap around to 0.
-                    if (count == 65535) return;
+                    if (count == ushort.MaxValue) return;
 
                     inputField.Text = (++count).ToString();
 

@@ -32,7 +32,7 @@ namespace Mobile.Terminal.Android.Utilities
             {
                 // The script is checked only on API 21 and up; otherwise Serbian defaults to
                 // Cyrillic.
-                if ((int) Build.VERSION.SdkInt >= 21 && locale.Script == "Latn")
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop && locale.Script == "Latn")
                     culture = "sr-Latn-RS";
 
                 else culture = "sr-Cyrl-RS";

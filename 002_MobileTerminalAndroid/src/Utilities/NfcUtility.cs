@@ -31,23 +31,23 @@ namespace Mobile.Terminal.Android.Utilities
                 return string.Empty;
             }
 
-            var mes = (NdefMessage) intentParcelables[0];
+            var message = (NdefMessage) intentParcelables[0];
 
-            if (mes == null || mes.GetRecords() == null || mes.GetRecords().Length == 0)
+            if (message == null || message.GetRecords() == null || message.GetRecords().Length == 0)
             {
                 logger.Log(LogLevel.Warn, "Invalid Torletec SafeQ NFC tag - No records in message");
                 NfcBadFormatToast(activity);
                 return string.Empty;
             }
 
-            if (mes.GetRecords()[0].GetPayload() == null)
+            if (message.GetRecords()[0].GetPayload() == null)
             {
                 logger.Log(LogLevel.Warn, "Invalid Torletec SafeQ NFC tag - No data in record");
                 NfcBadFormatToast(activity);
                 return string.Empty;
             }
 
-            NdefRecord record = mes.GetRecords()[0];
+            NdefRecord record = message.GetRecords()[0];
 
             if (isNfcHce)
                 return Encoding.UTF8.GetString(record.GetPayload()); //URL (SafeQ with no activation code)

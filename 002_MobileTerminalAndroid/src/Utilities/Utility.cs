@@ -32,7 +32,7 @@ namespace Mobile.Terminal.Android.Utilities
         {
             // API 21 is the first level with this flag; below it the window keeps the default
             // status bar drawing.
-            if ((int) Build.VERSION.SdkInt >= 21)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
             {
                 activity.Window.AddFlags(WindowManagerFlags.DrawsSystemBarBackgrounds);
             }
@@ -54,23 +54,23 @@ namespace Mobile.Terminal.Android.Utilities
         /// <summary>
         /// Focus is requested first so the soft keyboard has a target view to attach to.
         /// </summary>
-        public static void ShowKeyboard(View pView, Context activity)
+        public static void ShowKeyboard(View view, Context context)
         {
-            pView.RequestFocus();
-            if (activity.GetSystemService(Context.InputMethodService) is InputMethodManager imm)
+            view.RequestFocus();
+            if (context.GetSystemService(Context.InputMethodService) is InputMethodManager imm)
             {
-                imm.ShowSoftInput(pView, ShowFlags.Forced);
+                imm.ShowSoftInput(view, ShowFlags.Forced);
                 imm.ToggleSoftInput(ShowFlags.Forced, HideSoftInputFlags.ImplicitOnly);
             }
         }
 
-        public static void HideKeyboard(View pView, Context context)
+        public static void HideKeyboard(View view, Context context)
         {
             // With no view, a fresh unattached view is used; its window token is null, so the hide
             // request may do nothing.
-            if (pView == null) pView = new View(context);
+            if (view == null) view = new View(context);
             (context.GetSystemService(Context.InputMethodService) as InputMethodManager)?
-                .HideSoftInputFromWindow(pView.WindowToken, HideSoftInputFlags.None);
+                .HideSoftInputFromWindow(view.WindowToken, HideSoftInputFlags.None);
         }
 
         /** Calculate a real pix size from dp */
@@ -164,7 +164,7 @@ namespace Mobile.Terminal.Android.Utilities
         {
             // Layout direction exists only from API 17; older devices are treated as
             // left-to-right.
-            if ((int)Build.VERSION.SdkInt < 17)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.JellyBeanMr1)
             {
                 return false;
             }
@@ -181,7 +181,7 @@ namespace Mobile.Terminal.Android.Utilities
             var red = Color.GetRedComponent(color);
             var green = Color.GetGreenComponent(color);
             var blue = Color.GetBlueComponent(color);
-            return (int)Color.Argb(alpha, red, green, blue);
+            return Color.Argb(alpha, red, green, blue);
         }
 
         public static void SetupItem(View item, int? icon, string title, string description, bool visibleArrow = false)
@@ -288,7 +288,7 @@ namespace Mobile.Terminal.Android.Utilities
         {
             // API 16 added ActivityOptions; older devices use OverridePendingTransition, which
             // must follow StartActivity.
-            if ((int)Build.VERSION.SdkInt >= 16)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.JellyBean)
             {
                 var bundle = ActivityOptions.MakeCustomAnimation(activity.ApplicationContext, Resource.Animation.FadeIn,
                     Resource.Animation.FadeOut).ToBundle();
@@ -304,7 +304,7 @@ namespace Mobile.Terminal.Android.Utilities
 
         public static void StartActivityForResultWithAnimation(Activity activity, Intent intent, short requestCode)
         {
-            if ((int)Build.VERSION.SdkInt >= 16)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.JellyBean)
             {
                 var bundle = ActivityOptions.MakeCustomAnimation(activity.ApplicationContext, Resource.Animation.FadeIn,
                     Resource.Animation.FadeOut).ToBundle();

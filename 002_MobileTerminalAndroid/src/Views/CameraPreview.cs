@@ -143,17 +143,17 @@ namespace Mobile.Terminal.Android.Views
 		{
 			// Scales the preview to the view height, then enlarges the width to fill the view
 			// while keeping the aspect ratio. Example: a 1080x1800 view with a 1280x720 preview
-			// gives ratio 1800/1280 = 1.40625 and minDimension 720*1.40625 = 1012.5. Then width1 =
-			// 1080/1012.5 ≈ 1.0667 and height1 ≈ 1920, so the measured size is 1080x1920.
-			float ratio = (float)height / (float)Math.Max(mPreviewSize.Height, mPreviewSize.Width);
+			// gives ratio 1800/1280 = 1.40625 and minDimension 720*1.40625 = 1012.5. Then widthScale =
+			// 1080/1012.5 ≈ 1.0667 and scaledHeight ≈ 1920, so the measured size is 1080x1920.
+			float ratio = (float)height / Math.Max(mPreviewSize.Height, mPreviewSize.Width);
 
 			float minDimension = Math.Min(mPreviewSize.Width, mPreviewSize.Height) * ratio;
 
-			float width1 = width / minDimension;
-			float height1 = height * width1;
+			float widthScale = width / minDimension;
+			float scaledHeight = height * widthScale;
 
 			// Neither side ever ends up smaller than the size the parent offered.
-			this.PreviewSurfaceSize = new Size((int)Math.Max(minDimension, width), (int)Math.Max(height1, height));
+			this.PreviewSurfaceSize = new Size((int)Math.Max(minDimension, width), (int)Math.Max(scaledHeight, height));
 			SetMeasuredDimension(this.PreviewSurfaceSize.Width, this.PreviewSurfaceSize.Height);
 		}
 
@@ -204,13 +204,13 @@ namespace Mobile.Terminal.Android.Views
 			}
 		}
 
-		async void DelaySettingsSetup(int delayMilisseconds)
+		async void DelaySettingsSetup(int delayMilliseconds)
 		{
 			// This is async void, so any exception must be caught here; otherwise it would end the
 			// process.
 			try
 			{
-				await Task.Delay(delayMilisseconds);
+				await Task.Delay(delayMilliseconds);
 
 				this.ApplyCameraSettings();
 			}

@@ -58,8 +58,6 @@ namespace Android.Content.PM
 
             return new PackageInfo { PackageName = packageName, VersionName = Phone.Manifest.VersionName, VersionCode = Phone.Manifest.VersionCode };
         }
-
-        public PackageInfo GetPackageInfo(string packageName, int flags) => GetPackageInfo(packageName, (PackageInfoFlags)flags);
     }
 }
 

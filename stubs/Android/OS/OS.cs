@@ -82,6 +82,10 @@ namespace Android.OS
 
     public enum BuildVersionCodes
     {
+        JellyBean = 16,
+        JellyBeanMr1 = 17,
+        Lollipop = 21,
+        M = 23,
         P = 28,
     }
 

@@ -56,7 +56,7 @@ namespace Mobile.Terminal.Android.Utilities.Beacon
 			// Before API 23 permissions are granted at install, so scanning starts without a
 			// runtime check.
 			if (ContextCompat.CheckSelfPermission(mActivity, global::Android.Manifest.Permission.AccessCoarseLocation) == Permission.Granted ||
-				(int) Build.VERSION.SdkInt < 23)
+				Build.VERSION.SdkInt < BuildVersionCodes.M)
 			{
 				logger.Info("Beacon - coarse location permission granted");
 				mBeaconManager.Connect(this);
@@ -64,7 +64,7 @@ namespace Mobile.Terminal.Android.Utilities.Beacon
 				// receives the results.
 				mBeaconManager.Eddystone += EddystoneFound;
 			}
-			else if (mSharedPreferences.GetBoolean("com.torletec.mobileterminal.LOCATION_REQUEST_NEVER_AGAIN", false))
+			else if (mSharedPreferences.GetBoolean(Constants.LOCATION_REQUEST_NEVER_AGAIN, false))
 			{
 				logger.Info("Beacon - permission request never shown ever again");
 			}
@@ -85,7 +85,7 @@ namespace Mobile.Terminal.Android.Utilities.Beacon
 
 				// The flag is set as soon as the rationale is shown, so after this one prompt the
 				// app never asks again.
-				mSharedPreferences.Edit().PutBoolean("com.torletec.mobileterminal.LOCATION_REQUEST_NEVER_AGAIN", true).Apply();
+				mSharedPreferences.Edit().PutBoolean(Constants.LOCATION_REQUEST_NEVER_AGAIN, true).Apply();
 			}
 			else
 			{
@@ -130,7 +130,7 @@ namespace Mobile.Terminal.Android.Utilities.Beacon
 				else
 				{
 					logger.Info("Beacon - never ask again");
-					mSharedPreferences.Edit().PutBoolean("com.torletec.mobileterminal.LOCATION_REQUEST_NEVER_AGAIN", true).Apply();
+					mSharedPreferences.Edit().PutBoolean(Constants.LOCATION_REQUEST_NEVER_AGAIN, true).Apply();
 				}
 			}
 		}
@@ -150,14 +150,14 @@ namespace Mobile.Terminal.Android.Utilities.Beacon
                     byte schemeByte = 0;
                     if (scheme.Equals(Uri.UriSchemeHttp))
                     {
-                        schemeByte = (byte)2;
+                        schemeByte = 2;
                     }
                     if (scheme.Equals(Uri.UriSchemeHttps))
                     {
-                        schemeByte = (byte)3;
+                        schemeByte = 3;
                     }
 
-                    byte[] urlBytesExceptHost = { (byte)0x10, (byte)eddystone.CalibratedTxPower, schemeByte };
+                    byte[] urlBytesExceptHost = { 0x10, (byte)eddystone.CalibratedTxPower, schemeByte };
 
                     string host = url.Host;
                     byte[] hostBytes = Encoding.ASCII.GetBytes(host);

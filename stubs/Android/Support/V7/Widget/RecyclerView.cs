@@ -13,6 +13,8 @@ namespace Android.Support.V7.Widget
     // is bound and the item views are the children in position order. Holders are reused by view type.
     public class RecyclerView : ViewGroup
     {
+        public const int NoPosition = -1;
+
         private readonly List<ViewHolder> mHolders = new List<ViewHolder>();
         private Adapter mAdapter;
         private LayoutManager mLayout;
