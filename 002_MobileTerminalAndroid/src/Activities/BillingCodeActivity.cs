@@ -58,7 +58,7 @@ namespace Mobile.Terminal.Android.Activities
         /// One-shot flag that makes the next query-change event be ignored, so setting or clearing
         /// the query from code does not start a new search.
         /// </summary>
-        private bool mSearchViewQueryChanged;
+        private bool mIgnoreNextQueryChange;
 
         private IAnalytics mAnalytics;
 
@@ -97,8 +97,8 @@ namespace Mobile.Terminal.Android.Activities
                 var result = new Intent();
                 if (mSelectedBillingCode != null)
                 {
-                    result.PutExtra("Mobile.Terminal.Android.Utilities.BILLING_CODE_RESULT_ID", mSelectedBillingCode.Id);
-                    result.PutExtra("Mobile.Terminal.Android.Utilities.BILLING_CODE_RESULT_DESCRIPTION", mSelectedBillingCode.Description);
+                    result.PutExtra(Constants.BILLING_CODE_RESULT_ID, mSelectedBillingCode.Id);
+                    result.PutExtra(Constants.BILLING_CODE_RESULT_DESCRIPTION, mSelectedBillingCode.Description);
                 }
 
                 SetResult(Result.Ok, result);
@@ -124,9 +124,9 @@ namespace Mobile.Terminal.Android.Activities
                 // root tree.
                 mShouldDisplayRoot = true;
 
-                if (mSearchViewQueryChanged)
+                if (mIgnoreNextQueryChange)
                 {
-                    mSearchViewQueryChanged = false;
+                    mIgnoreNextQueryChange = false;
                     return;
                 }
 
@@ -299,7 +299,7 @@ namespace Mobile.Terminal.Android.Activities
             // Opening a child collapses an expanded search through the toolbar update, and that
             // collapse must not send the user back to the root nor start a search.
             mShouldDisplayRoot = false;
-            mSearchViewQueryChanged = mSearchIsExpanded;
+            mIgnoreNextQueryChange = mSearchIsExpanded;
 
             // The breadcrumb path is the ancestors plus this code's own description; a null
             // ancestor list gives a one-item path.
@@ -314,7 +314,7 @@ namespace Mobile.Terminal.Android.Activities
         {
             // Expanding the view can fire a query change, so the flag is set before and again
             // before SetQuery to keep either event from re-running the search.
-            mSearchViewQueryChanged = true;
+            mIgnoreNextQueryChange = true;
 
             if (!mSearchIsExpanded)
             {
@@ -326,7 +326,7 @@ namespace Mobile.Terminal.Android.Activities
                 return;
             }
 
-            mSearchViewQueryChanged = true;
+            mIgnoreNextQueryChange = true;
             mSearchView.SetQuery(pattern, false);
             mShouldDisplayRoot = true;
         }

@@ -7,6 +7,7 @@ using Android.Widget;
 using Com.Lilarcor.Cheeseknife;
 using MobileTerminal.Analytics;
 using MobileTerminal.Analytics.Events;
+using Mobile.Terminal.Android.Utilities;
 using NLog;
 using TinyIoC;
 using AlertDialog = Android.Support.V7.App.AlertDialog;
@@ -59,7 +60,7 @@ namespace Mobile.Terminal.Android.Activities
 
 
             // Null when the extra is missing; the text view then shows nothing.
-            string email = Intent.GetStringExtra("Mobile.Terminal.Android.RequestActivationActivity.EMAIL");
+            string email = Intent.GetStringExtra(Constants.EMAIL);
             mEmailTextView.Text = email;
         }
 
@@ -70,7 +71,7 @@ namespace Mobile.Terminal.Android.Activities
             global::Android.Content.Intent intent = new global::Android.Content.Intent(this, typeof(RequestActivationActivity));
             // A true flag in an Ok result asks the calling screen to request the activation email
             // again.
-            intent.PutExtra("Mobile.Terminal.Android.RequestActivationActivity.AGAIN_FLAG", true);
+            intent.PutExtra(Constants.AGAIN_FLAG, true);
             SetResult(global::Android.App.Result.Ok, intent);
             Finish();
         }
@@ -113,7 +114,7 @@ namespace Mobile.Terminal.Android.Activities
                 // Back is reported as Ok with the flag false, so the caller can tell it apart from
                 // a resend request and still receives a result.
                 global::Android.Content.Intent resultIntent = new global::Android.Content.Intent(this, typeof(RequestActivationActivity));
-                resultIntent.PutExtra("Mobile.Terminal.Android.RequestActivationActivity.AGAIN_FLAG", false);
+                resultIntent.PutExtra(Constants.AGAIN_FLAG, false);
                 SetResult(global::Android.App.Result.Ok, resultIntent);
                 Finish();
                 return true;

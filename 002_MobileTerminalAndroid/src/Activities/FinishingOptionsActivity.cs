@@ -211,8 +211,7 @@ namespace Mobile.Terminal.Android.Activities
             mJobService = mContainer.Resolve<IJobService>();
 
             logger.Info($"Loading job wwith id: {jobId}");
-            var jobResult = await mJobService.RetrieveJobDetail(jobId);
-            var jobDetailResult = jobResult;
+            var jobDetailResult = await mJobService.RetrieveJobDetail(jobId);
 
             var finishingOptionsResult = await mJobService.RetrieveFinishingOptions(jobId);
 
@@ -393,14 +392,14 @@ namespace Mobile.Terminal.Android.Activities
             }
 
             FinishingOptionsViewUtil.SetupItemPageRange(pageRange, mScrollView, Resource.Drawable.ic_page_range_job, GetString(Resource.String.page_range_title), pages, currentPageRange,
-                async pageRange_ =>
+                async selectedPageRange =>
                 {
                     // An invalid range resets to the whole document. First and last page are
                     // cleared, the row shows the page total or "0", and that is saved.
-                    if (FinishingOptionsViewUtil.IsValidPageRange(pageRange_))
+                    if (FinishingOptionsViewUtil.IsValidPageRange(selectedPageRange))
                     {
-                        desc.Text = FinishingOptionsViewUtil.GetPagesString(this, pages, pageRange_);
-                        mJob.FinishingOptions.PageRange = pageRange_;
+                        desc.Text = FinishingOptionsViewUtil.GetPagesString(this, pages, selectedPageRange);
+                        mJob.FinishingOptions.PageRange = selectedPageRange;
                         await ApplyFinishingOptions(mJob.FinishingOptions);
                     }
                     else
@@ -472,13 +471,12 @@ namespace Mobile.Terminal.Android.Activities
             };
         }
 
-        private async Task ApplySideFinishingOption(View colorView, JobSide selectedSide, TextView description)
+        private async Task ApplySideFinishingOption(View sidesView, JobSide selectedSide, TextView description)
         {
             mJob.FinishingOptions.Side = selectedSide;
             description.Text = selectedSide.GetJobSideString();
-            // The view parameter is the sides row, even though it is named for color. Clicking it
-            // closes the section and refreshes the highlighted button.
-            colorView.PerformClick();
+            // Clicking the sides row closes the section and refreshes the highlighted button.
+            sidesView.PerformClick();
             await ApplyFinishingOptions(mJob.FinishingOptions);
         }
 
@@ -669,23 +667,23 @@ namespace Mobile.Terminal.Android.Activities
             instance.DisplayImage(url, mPreviewImageView, options, this);
         }
         
-        public void OnLoadingCancelled(string p0, View p1)
+        public void OnLoadingCancelled(string imageUri, View view)
         {
             mLoadingLayout.Visibility = ViewStates.Gone;
         }
 
-        public void OnLoadingFailed(string p0, View p1, FailReason p2)
+        public void OnLoadingFailed(string imageUri, View view, FailReason failReason)
         {
             mLoadingLayout.Visibility = ViewStates.Gone;
-            logger.Error($"Job preview load failed, url: {p0}");
+            logger.Error($"Job preview load failed, url: {imageUri}");
         }
 
-        public void OnLoadingStarted(string p0, View p1)
+        public void OnLoadingStarted(string imageUri, View view)
         {
-            logger.Info($"Loading preview: {p0}");
+            logger.Info($"Loading preview: {imageUri}");
         }
 
-        public void OnLoadingComplete(string imageUri, View p1, Bitmap preview)
+        public void OnLoadingComplete(string imageUri, View view, Bitmap preview)
         {
             // A completed load with no bitmap is treated like a failure: the overlay is hidden and
             // no preview is shown.

@@ -141,7 +141,7 @@ namespace Mobile.Terminal.Android.Activities
         {
             base.OnResume();
             mAbleToProcessEndpoint = true;
-            mSharedPreferences.Edit().PutBoolean("Mobile.Terminal.Android.Activities.LoginActivity.LOGGED_IN", false).Apply();
+            mSharedPreferences.Edit().PutBoolean(Constants.LOGGED_IN, false).Apply();
 
             mViewPager.Adapter = mPagerAdapter = new IdentifyPrinterAdapter(SupportFragmentManager);
             mQrFragment = (IViewPagerFragmentLifecycle) mPagerAdapter.GetItem(0);
@@ -240,7 +240,7 @@ namespace Mobile.Terminal.Android.Activities
             var activationLink = new System.Uri(uri.ToString()).ConvertToActivationLink();
             CredentialsStore.SaveActivationCode(this, activationLink.ActivationCode);
             if (await CheckSqtaStatus(SqtaSettings.EndpointType.Json,
-                mSharedPreferences.GetString("Mobile.Terminal.Android.Utilities.ACTIVATION_ENDPOINT", null)))
+                mSharedPreferences.GetString(Constants.ENDPOINT, null)))
             {
                 await ActivateMobileTerminal(CredentialsStore.GetActivationCode(this), true);
             }
@@ -279,7 +279,7 @@ namespace Mobile.Terminal.Android.Activities
         private void StartRequestActivationActivity(string json)
         {
             var intent = new Intent(this, typeof(RequestActivationActivity));
-            intent.PutExtra("Mobile.Terminal.Android.Activities.RequestActivationActivity.SAFEQ_ENDPOINT_TYPE", 0);
+            intent.PutExtra("Mobile.Terminal.Android.Activities.RequestActivationActivity.SAFEQ_ENDPOINT_TYPE", (int) EndpointType.Json);
             intent.PutExtra("Mobile.Terminal.Android.Activities.RequestActivationActivity.SAFEQ_ENDPOINT_ARGUMENT", json);
             StartActivity(intent);
             OverridePendingTransition(0, 0);
@@ -349,7 +349,7 @@ namespace Mobile.Terminal.Android.Activities
         {
             RunOnUiThread(() =>
             {
-                var intent = new Intent("com.torletec.mobileterminal.BROADCAST_FILTER_BEACON");
+                var intent = new Intent(Fragments.BeaconListFragment.BROADCAST_FILTER_BEACON);
                 LocalBroadcastManager.GetInstance(this).SendBroadcast(intent);
 
                 mPagerAdapter.BeaconVisible = true;
@@ -405,7 +405,7 @@ namespace Mobile.Terminal.Android.Activities
             mAbleToProcessEndpoint = false;
             logger.Info("Endpoint url: [" + jsonEndpoint + "]");
 
-            mSharedPreferences.Edit().PutString("Mobile.Terminal.Android.Utilities.ACTIVATION_ENDPOINT", jsonEndpoint).Apply();
+            mSharedPreferences.Edit().PutString(Constants.ENDPOINT, jsonEndpoint).Apply();
 
             if (await CheckSqtaStatus(SqtaSettings.EndpointType.Json, jsonEndpoint))
             {
@@ -438,13 +438,11 @@ namespace Mobile.Terminal.Android.Activities
 
         private MaterialDialog ShowConnectingDialog()
         {
-            var dialog = new Builder(this)
+            return new Builder(this)
                 .Content(Resource.String.port_identification_connecting)
                 .Progress(true, 0)
                 .Cancelable(false)
                 .Show();
-
-            return dialog;
         }
 
         private void ShowDifferentSafeQDialog()
@@ -457,7 +455,7 @@ namespace Mobile.Terminal.Android.Activities
                 .SetPositiveButton(GetString(Resource.String.common_continue), (a, c) =>
                 {
                     CredentialsStore.DeleteToken(this);
-                    StartRequestActivationActivity(mSharedPreferences.GetString("Mobile.Terminal.Android.Utilities.ACTIVATION_ENDPOINT", null));
+                    StartRequestActivationActivity(mSharedPreferences.GetString(Constants.ENDPOINT, null));
                 }).Create();
 
             mCurrentlyVisibleDialog.Show();
@@ -570,7 +568,7 @@ namespace Mobile.Terminal.Android.Activities
                     StartActivity(intent);
                     
                     Utility.HideKeyboard(Window.CurrentFocus, Application);
-                    mSharedPreferences.Edit().PutBoolean("Mobile.Terminal.Android.Activities.LoginActivity.LOGGED_IN", true).Apply();
+                    mSharedPreferences.Edit().PutBoolean(Constants.LOGGED_IN, true).Apply();
                     Finish();
                 }
 
@@ -655,7 +653,7 @@ namespace Mobile.Terminal.Android.Activities
                                 if (!fromActivationLink)
                                 {
                                     StartRequestActivationActivity(
-                                        mSharedPreferences.GetString("Mobile.Terminal.Android.Utilities.ACTIVATION_ENDPOINT", null));
+                                        mSharedPreferences.GetString(Constants.ENDPOINT, null));
                                 }
                             });
                         break;

@@ -27,7 +27,7 @@ namespace Mobile.Terminal.Android.Fragments
         private BillingCodeSearchRecyclerViewAdapter mAdapter;
         private IBillingCode mCallback;
         private string mSearchPattern;
-        private bool mSavedInstance;
+        private bool mViewCreated;
 
         private readonly TinyIoCContainer mContainer = TinyIoCContainer.Current;
 
@@ -67,7 +67,7 @@ namespace Mobile.Terminal.Android.Fragments
         {
             // After the first view creation, a recreated view reopens the search dialog with the
             // last pattern.
-            if (mSavedInstance)
+            if (mViewCreated)
             {
                 mCallback.OpenSearchDialog(mSearchPattern);
             }
@@ -89,8 +89,8 @@ namespace Mobile.Terminal.Android.Fragments
             RecyclerView recyclerView =
                 view.FindViewById<RecyclerView>(Resource.Id.RecyclerViewResults);
             recyclerView.SetAdapter(mAdapter);
-            LinearLayoutManager llm = new LinearLayoutManager(Activity);
-            recyclerView.SetLayoutManager(llm);
+            LinearLayoutManager layoutManager = new LinearLayoutManager(Activity);
+            recyclerView.SetLayoutManager(layoutManager);
 
             // A retained adapter already holds results, so only a redraw is needed; a new adapter
             // starts a search.
@@ -105,7 +105,7 @@ namespace Mobile.Terminal.Android.Fragments
                 Search(mSearchPattern);
 
             }
-            mSavedInstance = true;
+            mViewCreated = true;
         }
         #endregion
 
@@ -143,8 +143,7 @@ namespace Mobile.Terminal.Android.Fragments
 
             if ((result.Result) == SqtaApi.Client.Result.Succeeded)
             {
-                var data = codes?.ToArray();
-                mAdapter.ReplaceData(data);
+                mAdapter.ReplaceData(codes);
                 mAdapter.NotifyDataSetChanged();
                 mAdapter.Loading = false;
             }

@@ -30,7 +30,7 @@ namespace Mobile.Terminal.Android.Fragments
 		private static readonly Logger logger = LogManager.GetCurrentClassLogger();
 
 		private readonly TinyIoCContainer mContainer = TinyIoCContainer.Current;
-		private long? mBillingCode;
+		private long? mBillingCodeId;
 		IBillingCode mCallback;
 		BillingCodeRecyclerViewAdapter mAdapter;
 	    string[] mPathDescriptions;
@@ -47,9 +47,9 @@ namespace Mobile.Terminal.Android.Fragments
 			if (billingCodeId.HasValue)
 			{
 				var args = new Bundle();
-				args.PutLong("Mobile.Terminal.Android.Activities.LoginActivity.BILLING_CODE_ID", billingCodeId.Value);
-				args.PutInt("Mobile.Terminal.Android.Utilities.BILLING_CODE_SEARCH_LEVEL", searchLevel);
-				args.PutStringArray("Mobile.Terminal.Android.Utilities.BILLING_CODE_PATH_DESCRIPTIONS", titlePathDescription);
+				args.PutLong(Constants.BILLING_CODE_ID, billingCodeId.Value);
+				args.PutInt(Constants.BILLING_CODE_SEARCH_LEVEL, searchLevel);
+				args.PutStringArray(Constants.BILLING_CODE_PATH_DESCRIPTIONS, titlePathDescription);
 				fragment.Arguments = args;
 			}
 			return fragment;
@@ -77,13 +77,13 @@ namespace Mobile.Terminal.Android.Fragments
             // changes, which OnViewCreated relies on.
             RetainInstance = true;
 
-			if (Arguments != null && Arguments.ContainsKey("Mobile.Terminal.Android.Activities.LoginActivity.BILLING_CODE_ID"))
+			if (Arguments != null && Arguments.ContainsKey(Constants.BILLING_CODE_ID))
 			{
-				mBillingCode = Arguments.GetLong("Mobile.Terminal.Android.Activities.LoginActivity.BILLING_CODE_ID");
-			    mSearchLevel = Arguments.GetInt("Mobile.Terminal.Android.Utilities.BILLING_CODE_SEARCH_LEVEL");
-                if (Arguments.ContainsKey("Mobile.Terminal.Android.Utilities.BILLING_CODE_PATH_DESCRIPTIONS"))
+				mBillingCodeId = Arguments.GetLong(Constants.BILLING_CODE_ID);
+			    mSearchLevel = Arguments.GetInt(Constants.BILLING_CODE_SEARCH_LEVEL);
+                if (Arguments.ContainsKey(Constants.BILLING_CODE_PATH_DESCRIPTIONS))
                 {
-                    mPathDescriptions = Arguments.GetStringArray("Mobile.Terminal.Android.Utilities.BILLING_CODE_PATH_DESCRIPTIONS");
+                    mPathDescriptions = Arguments.GetStringArray(Constants.BILLING_CODE_PATH_DESCRIPTIONS);
                 }
 			}
 			// Clears any previous selection whenever a level is created.
@@ -99,7 +99,7 @@ namespace Mobile.Terminal.Android.Fragments
 		{
 			base.OnViewCreated(view, savedInstanceState);
 
-			var keepLoading = false;
+			var isUpdate = false;
             mCallback?.DisplayToolbarInfo(mPathDescriptions, mSearchLevel);
 
 			// A surviving adapter means data was already fetched, so the new view is rebound
@@ -110,7 +110,7 @@ namespace Mobile.Terminal.Android.Fragments
 			}
 			else
 			{
-				keepLoading = true;
+				isUpdate = true;
 			}
 			// The loading and empty views belong to the new view hierarchy and must be reassigned
 			// on every view creation, even when the adapter is reused.
@@ -122,7 +122,7 @@ namespace Mobile.Terminal.Android.Fragments
 			var layoutManager = new LinearLayoutManager(Activity);
 			recyclerView.SetLayoutManager(layoutManager);
 
-			if (keepLoading)
+			if (isUpdate)
 			{
 				mAdapter.Loading = false;
 			    mAdapter.NotifyDataSetChanged();
@@ -147,12 +147,12 @@ namespace Mobile.Terminal.Android.Fragments
 		/// </summary>
 		private async void LoadBillingCodes()
 		{
-			logger.Info($"Load billing codes under billing code id: {(!mBillingCode.HasValue ? "root" : mBillingCode.ToString())}");
+			logger.Info($"Load billing codes under billing code id: {(!mBillingCodeId.HasValue ? "root" : mBillingCodeId.ToString())}");
 
 			var billingCodesService = mContainer.Resolve<IBillingCodesService>();
 			// A null id is sent as -1 for the root level; only the first 1000 codes, starting at
 			// offset 0, are requested.
-			var response = await billingCodesService.RetrieveAllBillingCodes(mBillingCode ?? -1,0,1000);
+			var response = await billingCodesService.RetrieveAllBillingCodes(mBillingCodeId ?? -1,0,1000);
 			if (response.Result == Result.Succeeded)
 			{
 				// BillingCodes may be null, in which case a null array goes to both the toolbar

@@ -59,11 +59,11 @@ namespace Mobile.Terminal.Android.Fragments
 			{
 				view.ViewTreeObserver.AddOnGlobalLayoutListener(this);
 
-				var aa = new AlphaAnimation(1, 0) {
+				var fadeOut = new AlphaAnimation(1, 0) {
 					FillAfter = true,
 					Duration = 0,
 				};
-				view.StartAnimation(aa);
+				view.StartAnimation(fadeOut);
 			}			
 		}
 
@@ -99,8 +99,8 @@ namespace Mobile.Terminal.Android.Fragments
 			}
 
 			// The keys are copied because the loop writes into mComponentHeight.
-			var viewsIds = new List<int>(mComponentHeight.Keys);
-			foreach (var viewId in viewsIds)
+			var viewIds = new List<int>(mComponentHeight.Keys);
+			foreach (var viewId in viewIds)
 			{
 				var view = View.FindViewById(viewId);
 				// The height is read before the visibility is applied, so it reflects the laid-out
@@ -109,11 +109,11 @@ namespace Mobile.Terminal.Android.Fragments
 				view.Visibility = mComponentVisibility[viewId];
 			}
 
-			var aa = new AlphaAnimation(0, 1) {
+			var fadeIn = new AlphaAnimation(0, 1) {
 				FillAfter = true,
 				Duration = 500,
 			};
-			View.StartAnimation(aa);
+			View.StartAnimation(fadeIn);
 		}
 
 		public void ShowMenu(FragmentActivity activity, params View[] views)
@@ -148,7 +148,7 @@ namespace Mobile.Terminal.Android.Fragments
 			}
 		}
 
-		public void Dissmiss()
+		public void Dismiss()
 		{
 			if (IsVisible)
 			{

@@ -281,9 +281,9 @@ namespace Mobile.Terminal.Android.Fragments
                         };
                         animator.AnimationEnd += (o, eventArgs) =>
                         {
-                            // -2 is WRAP_CONTENT. After the animation the container goes back to
-                            // sizing itself to its content.
-                            actionButtonsContainer.LayoutParameters.Height = -2;
+                            // After the animation the container goes back to sizing itself to its
+                            // content.
+                            actionButtonsContainer.LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
                             actionButtonsContainer.RequestLayout();
                         };
                         animator.Start();
@@ -338,7 +338,7 @@ namespace Mobile.Terminal.Android.Fragments
 
                 // Closes the menu before the reload so the new order is visible as soon as it
                 // arrives.
-                menu.Dissmiss();
+                menu.Dismiss();
                 await LoadData(mPrintFolder);
                 mAnalytics.LogEvent(new PrintJobsSortedEvent(mActivityHandler.SortingStrategy.ToString()));
             }, Resource.String.job_dialog_menu_sort_date);
@@ -347,7 +347,7 @@ namespace Mobile.Terminal.Android.Fragments
             {
                 mActivityHandler.SortingStrategy = SortingStyle.Name;
 
-                menu.Dissmiss();
+                menu.Dismiss();
                 await LoadData(mPrintFolder);
                 mAnalytics.LogEvent(new PrintJobsSortedEvent(mActivityHandler.SortingStrategy.ToString()));
             }, Resource.String.job_dialog_menu_sort_by_name);
@@ -355,7 +355,7 @@ namespace Mobile.Terminal.Android.Fragments
             var delete = menuView.FindViewById(Resource.Id.job_dialog_menu_option_delete);
             SetupContextAction(delete, Resource.Drawable.ic_delete, (sender, args) =>
             {
-                menu.Dissmiss();
+                menu.Dismiss();
                 // Copies the selection now so later selection changes do not alter what gets
                 // deleted.
                 ConfirmRemoveJobs(mAdapter.SelectedItems.ToArray());
@@ -365,7 +365,7 @@ namespace Mobile.Terminal.Android.Fragments
             var settings = menuView.FindViewById(Resource.Id.job_dialog_menu_option_settings);
             SetupContextAction(settings, Resource.Drawable.ic_settings, (sender, args) =>
             {
-                menu.Dissmiss();
+                menu.Dismiss();
                 mActivityHandler.Context.StartActivity(new Intent(mActivityHandler.Context, typeof(SettingsActivity)));
             }, Resource.String.job_dialog_menu_settings);
 
@@ -636,10 +636,10 @@ namespace Mobile.Terminal.Android.Fragments
                         return false;
                     break;
 			}
-            if (!(v is RecyclerView v2))
+            if (!(v is RecyclerView recyclerView))
                 return true;
-            var isLastItemVisible = (v2.GetLayoutManager() as LinearLayoutManager).FindLastCompletelyVisibleItemPosition() == mAdapter.ItemCount - 1;
-            var isFirstItemVisible = (v2.GetLayoutManager() as LinearLayoutManager).FindFirstCompletelyVisibleItemPosition() == 0;
+            var isLastItemVisible = (recyclerView.GetLayoutManager() as LinearLayoutManager).FindLastCompletelyVisibleItemPosition() == mAdapter.ItemCount - 1;
+            var isFirstItemVisible = (recyclerView.GetLayoutManager() as LinearLayoutManager).FindFirstCompletelyVisibleItemPosition() == 0;
             return isLastItemVisible && isFirstItemVisible;
         }
 

@@ -70,8 +70,7 @@ namespace Mobile.Terminal.Android.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            View view = inflater.Inflate(Resource.Layout.fragment_qrcode_scanner, container, false);
-            return view;
+            return inflater.Inflate(Resource.Layout.fragment_qrcode_scanner, container, false);
         }
 
         public override void OnViewCreated(View view, Bundle savedInstanceState)
@@ -116,8 +115,7 @@ namespace Mobile.Terminal.Android.Fragments
             if (status != PermissionStatus.Granted)
             {
                 //Request permissions
-                var results = await Plugin.Permissions.CrossPermissions.Current.RequestPermissionAsync<CameraPermission>();
-                status = results;
+                status = await CrossPermissions.Current.RequestPermissionAsync<CameraPermission>();
             }
 
             return status == PermissionStatus.Granted;
