@@ -537,6 +537,12 @@ namespace Android.Views
             void OnGlobalLayout();
         }
     }
+
+    public enum FocusSearchDirection
+    {
+        Left = 17,
+        Right = 66,
+    }
 }
 
 namespace Android.OS

@@ -74,10 +74,6 @@ namespace Android.Widget
 
         public void SetText(int resid) => Text = Context.GetString(resid);
 
-        public void SetSelection(int index)
-        {
-        }
-
         // Presses the keyboard's action key (Done, Search ...) in this field, as the host's user does.
         public bool OnEditorAction(ImeAction actionCode)
         {
@@ -140,6 +136,10 @@ namespace Android.Widget
         }
 
         public EditText(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        public void SetSelection(int index)
         {
         }
 

@@ -103,12 +103,6 @@ namespace Android.Widget
         public bool FullScroll(FocusSearchDirection direction) => true;
     }
 
-    public enum FocusSearchDirection
-    {
-        Left = 17,
-        Right = 66,
-    }
-
     public class TwoLineListItem : LinearLayout
     {
         public TwoLineListItem(Context context) : base(context)
