@@ -11,8 +11,8 @@ namespace SqtaApi.Client
     public static class Request
     {
         /// <summary>
-        /// Create a with queries.
-        /// <para>Example: var url = API.GetUrl(GetAPIUrl(), SqtaApi.Services.API.AUTHENTICATE_WITH_CODE, queries); </para>
+        /// Create a url with queries.
+        /// <para>Example: var url = Request.GetUrl(sqtaBaseUrl, "billingCodes", queries); </para>
         /// </summary>
         /// <param name="baseUrl">The base url.</param>
         /// <param name="path">The path.</param>

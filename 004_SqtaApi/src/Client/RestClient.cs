@@ -322,7 +322,7 @@ namespace SqtaApi.Client
                 }
 
                 restResponse.Error =
-                    JsonConvert.DeserializeObject<Error<E>>(resultJson, new JsonErrorConvertor<E>());
+                    JsonConvert.DeserializeObject<Error<E>>(resultJson, new JsonErrorConverter<E>());
                 return restResponse;
             }
         }
@@ -426,7 +426,7 @@ namespace SqtaApi.Client
                     Result = NotSerializable
                 };
             }
-            catch (Exception e) when (ConnectionTimedOutException(e))
+            catch (Exception e) when (IsConnectionTimedOutException(e))
             {
                 return new RestResponse<T>
                 {
@@ -456,7 +456,7 @@ namespace SqtaApi.Client
                     Result = NotSerializable
                 };
             }
-            catch (Exception e) when (ConnectionTimedOutException(e))
+            catch (Exception e) when (IsConnectionTimedOutException(e))
             {
                 return new ErrorRestResponse<T, E>
                 {
@@ -485,7 +485,7 @@ namespace SqtaApi.Client
                     Result = NotSerializable
                 };
             }
-            catch (Exception e) when (ConnectionTimedOutException(e))
+            catch (Exception e) when (IsConnectionTimedOutException(e))
             {
                 return new RequestResult
                 {
@@ -507,7 +507,7 @@ namespace SqtaApi.Client
         /// HttpClient reports its own timeout as TaskCanceledException, so a caller's cancellation
         /// is also counted as a timeout.
         /// </summary>
-        private bool ConnectionTimedOutException(Exception e)
+        private bool IsConnectionTimedOutException(Exception e)
         {
             return e is TaskCanceledException || e is WebException;
         }

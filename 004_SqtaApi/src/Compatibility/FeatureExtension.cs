@@ -26,12 +26,12 @@ namespace SqtaApi.Compatibility
         /// An attribute allows the feature when at least one listed API's current version falls
         /// outside its range.
         /// </summary>
-        private static bool IsAvailable(UnsupportedAttribute range)
+        private static bool IsAvailable(UnsupportedAttribute attribute)
         {
             bool match = false;
-            foreach (ApiType apiType in range.ApiTypes)
+            foreach (ApiType apiType in attribute.ApiTypes)
             {
-                match |= !range.VersionRange.ContainsVersion
+                match |= !attribute.VersionRange.ContainsVersion
                     (apiType == ApiType.Sqta ?
                      RestClient.CurrentSqtaVersion :
                      RestClient.CurrentSqtsVersion);

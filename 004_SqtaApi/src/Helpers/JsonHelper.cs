@@ -56,17 +56,12 @@ namespace SqtaApi.Helpers
         {
             // A missing "type" field throws a NullReferenceException here.
             string type = jsonObject["type"].ToString();
-            JobModel job;
-
-
             switch (type)
             {
                 case "job2D":
-                    job = new JobModel2D();
-                    return job;
+                    return new JobModel2D();
                 case "job3D":
-                    job = new JobModel3D();
-                    return job;
+                    return new JobModel3D();
                 default:
                     // Unknown types give null, which then reaches Populate.
                     return null;
@@ -82,17 +77,12 @@ namespace SqtaApi.Helpers
         protected override JobDetailModel Create(Type objectType, JObject jsonObject)
         {
             string type = jsonObject["type"].ToString();
-            JobDetailModel job;
-
-
             switch (type)
             {
                 case "job2D":
-                    job = new JobDetailModel2D();
-                    return job;
+                    return new JobDetailModel2D();
                 case "job3D":
-                    job = new JobDetailModel3D();
-                    return job;
+                    return new JobDetailModel3D();
                 default:
                     return null;
             }
@@ -102,7 +92,7 @@ namespace SqtaApi.Helpers
     /// <summary>
     /// Reads an object shaped like {"error":{"code":404,"reason":...}} into an Error.
     /// </summary>
-    internal class JsonErrorConvertor<ErrorType> : JsonCreationConverter<Error<ErrorType>>
+    internal class JsonErrorConverter<ErrorType> : JsonCreationConverter<Error<ErrorType>>
     {
         protected override Error<ErrorType> Create(Type objectType, JObject jsonObject)
         {

@@ -128,14 +128,13 @@ namespace SqtaApi.Services
         /// </summary>
         protected BaseResponse ValidateBaseResponse(RequestResult requestResult, params HttpStatusCode[] acceptableStatusCodes)
         {
-            BaseResponse result = new BaseResponse
+            return new BaseResponse
             {
                 Version = requestResult.Version,
                 Result = requestResult.HttpStatusCode == 0 ?
                     requestResult.Result :
                     acceptableStatusCodes.Contains(requestResult.HttpStatusCode) ? Result.Succeeded : Result.Failed
             };
-            return result;
         }
 
         protected Result ValidateRequestResult(RequestResult requestResult, params HttpStatusCode[] acceptableStatusCodes)

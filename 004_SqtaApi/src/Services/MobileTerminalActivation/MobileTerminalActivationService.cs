@@ -40,12 +40,12 @@ namespace SqtaApi.Services.MobileTerminalActivation
         /// </summary>
         public async Task<SqtsResponse<MobileTerminalActivationCodeModel, MobileActivationCodeRequestStatus>> RequestMobileTerminalActivationCode(string email)
         {
-            string url = Request.GetUrl(this.sqtsBaseUrl, "mobileTerminalActivation/start");
-            MobileTerminalActivationCodeRequestData mobileTerminalActivationRequestData = new MobileTerminalActivationCodeRequestData
+            string url = Request.GetUrl(this.sqtsBaseUrl, endpointBaseUrl + "/start");
+            MobileTerminalActivationCodeRequestData mobileTerminalActivationCodeRequestData = new MobileTerminalActivationCodeRequestData
             {
                 UserEmail = email
             };
-            ErrorRestResponse<MobileTerminalActivationCodeModel, MobileActivationCodeRequestStatus> restResponse = await this.restClient.Post<MobileTerminalActivationCodeModel, MobileActivationCodeRequestStatus>(url, mobileTerminalActivationRequestData);
+            ErrorRestResponse<MobileTerminalActivationCodeModel, MobileActivationCodeRequestStatus> restResponse = await this.restClient.Post<MobileTerminalActivationCodeModel, MobileActivationCodeRequestStatus>(url, mobileTerminalActivationCodeRequestData);
 
             return this.ValidateErrorRestResponse(restResponse);
         }

@@ -39,9 +39,9 @@ namespace SqtaApi.Services.ServerAvailability
         /// A differing major version marks the server NotCompatible only after a successful call
         /// that reported a version.
         /// </summary>
-        private static void CheckCompatibility(BaseResponse baseResponse, System.Version clientversion)
+        private static void CheckCompatibility(BaseResponse baseResponse, System.Version clientVersion)
         {
-            if (baseResponse.Result == Result.Succeeded && baseResponse.Version != null && clientversion.Major != baseResponse.Version.Major)
+            if (baseResponse.Result == Result.Succeeded && baseResponse.Version != null && clientVersion.Major != baseResponse.Version.Major)
             {
                 baseResponse.Result = Result.NotCompatible;
             }
