@@ -106,6 +106,13 @@ namespace Android.OS
         private readonly ConcurrentQueue<Action> mQueue = new ConcurrentQueue<Action>();
         private readonly AutoResetEvent mPosted = new AutoResetEvent(false);
         private int mPending;
+        private int mWorking;
+
+        // Work that flowed from the UI thread (Task.Run, continuations) counts while a pool thread runs it.
+        private static readonly AsyncLocal<Looper> sOrigin = new AsyncLocal<Looper>(OnOriginChanged);
+
+        [ThreadStatic]
+        private static bool tWorking;
 
         private Looper()
         {
@@ -117,14 +124,29 @@ namespace Android.OS
 
         public bool IsCurrentThread => Thread == System.Threading.Thread.CurrentThread;
 
-        // Async void methods started on the UI thread that have not finished yet.
-        public int PendingOperations => mPending;
+        // Async void methods started on the UI thread that have not finished yet, and pool threads running its work.
+        public int PendingOperations => mPending + mWorking;
 
         // Makes the calling thread the UI thread and installs the SynchronizationContext.
         public static void Prepare()
         {
             MainLooper.Thread = System.Threading.Thread.CurrentThread;
             SynchronizationContext.SetSynchronizationContext(new UiContext(MainLooper));
+            sOrigin.Value = MainLooper;
+        }
+
+        private static void OnOriginChanged(AsyncLocalValueChangedArgs<Looper> args)
+        {
+            var looper = args.CurrentValue ?? args.PreviousValue;
+            var working = args.CurrentValue != null;
+            if (!args.ThreadContextChanged || tWorking == working || (working && (!System.Threading.Thread.CurrentThread.IsThreadPoolThread || looper.IsCurrentThread)))
+            {
+                return;
+            }
+
+            tWorking = working;
+            Interlocked.Add(ref looper.mWorking, working ? 1 : -1);
+            looper.mPosted.Set();
         }
 
         public void Post(Action action)

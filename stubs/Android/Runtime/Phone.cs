@@ -108,7 +108,7 @@ namespace Android.Runtime
                 : Activator.CreateInstance(type, true);
         }
 
-        // Pumps the UI looper until nothing is queued and no async work started on it is pending, or max has passed; true when idle.
+        // Pumps the UI looper until nothing is queued, no async work started on it is pending or running and the pool has nothing queued, or max has passed; true when idle.
         public static bool RunUntilIdle(TimeSpan max)
         {
             var watch = System.Diagnostics.Stopwatch.StartNew();
@@ -121,7 +121,7 @@ namespace Android.Runtime
                     continue;
                 }
 
-                if (Looper.MainLooper.PendingOperations <= 0 && watch.Elapsed - quietSince > TimeSpan.FromMilliseconds(50))
+                if (Looper.MainLooper.PendingOperations <= 0 && ThreadPool.PendingWorkItemCount == 0 && watch.Elapsed - quietSince > TimeSpan.FromMilliseconds(50))
                 {
                     return true;
                 }
